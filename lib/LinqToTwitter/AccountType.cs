@@ -1,0 +1,10 @@
+namespace LinqToTwitter
+{
+    public enum AccountType
+    {
+        VerifyCredentials,
+        RateLimitStatus,
+        Totals,
+        Settings
+    }
+}

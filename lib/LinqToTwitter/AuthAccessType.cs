@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum AuthAccessType
+    {
+        NoChange,
+        Read,
+        Write
+    }
+}

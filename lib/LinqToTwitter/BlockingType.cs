@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum BlockingType
+    {
+        Exists,
+        Blocking,
+        IDS
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum DeviceType
+    {
+        None,
+        SMS,
+        IM
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum DirectMessageType
+    {
+        SentBy,
+        SentTo,
+        Show
+    }
+}

@@ -1,0 +1,7 @@
+namespace LinqToTwitter
+{
+    public enum FavoritesType
+    {
+        Favorites
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum FriendshipAction
+    {
+        Create,
+        Destroy,
+        Update
+    }
+}

@@ -1,0 +1,12 @@
+namespace LinqToTwitter
+{
+    public enum FriendshipType
+    {
+        Exists,
+        Show,
+        Incoming,
+        Outgoing,
+        Lookup,
+        NoRetweetIDs
+    }
+}

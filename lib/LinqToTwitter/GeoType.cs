@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum GeoType
+    {
+        Reverse,
+        ID,
+        Search
+    }
+}

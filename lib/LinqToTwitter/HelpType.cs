@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum HelpType
+    {
+        Test,
+        Configuration,
+        Languages
+    }
+}

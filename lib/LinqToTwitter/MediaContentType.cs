@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum MediaContentType
+    {
+        GIF,
+        JPEG,
+        PNG
+    }
+}

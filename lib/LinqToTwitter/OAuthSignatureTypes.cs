@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum OAuthSignatureTypes
+    {
+        HMACSHA1,
+        PLAINTEXT,
+        RSASHA1
+    }
+}

@@ -1,0 +1,17 @@
+namespace LinqToTwitter
+{
+    public enum StatusType
+    {
+        Public,
+        User,
+        Show,
+        Mentions,
+        Home,
+        Retweets,
+        RetweetedByMe,
+        RetweetedToMe,
+        RetweetedToUser,
+        RetweetedByUser,
+        RetweetsOfMe
+    }
+}

@@ -1,0 +1,11 @@
+namespace LinqToTwitter
+{
+    public enum StreamingType
+    {
+        Filter,
+        Firehose,
+        Links,
+        Retweet,
+        Sample
+    }
+}

@@ -1,0 +1,11 @@
+namespace LinqToTwitter
+{
+    public enum TrendType
+    {
+        Trend,
+        Daily,
+        Weekly,
+        Available,
+        Location
+    }
+}

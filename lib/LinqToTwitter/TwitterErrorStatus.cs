@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum TwitterErrorStatus
+    {
+        Success,
+        TwitterApiError,
+        RequestProcessingException
+    }
+}
