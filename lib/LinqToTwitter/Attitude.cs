@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum Attitude
+    {
+        Positive,
+        Negative,
+        Question
+    }
+}

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    public enum ResultType
+    {
+        Mixed,
+        Recent,
+        Popular
+    }
+}
