@@ -47,6 +47,10 @@ namespace LinqToTwitter
                 // [S]
 
                 // [U]
+                case "User":
+                    return new UserRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "SocialGraph":
+                    return new SocialGraphRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [M]
 

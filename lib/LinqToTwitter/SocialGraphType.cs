@@ -1,0 +1,8 @@
+namespace LinqToTwitter
+{
+    public enum SocialGraphType
+    {
+        Friends,
+        Followers
+    }
+}

@@ -1,0 +1,14 @@
+namespace LinqToTwitter
+{
+    public enum UserType
+    {
+        Friends,
+        Followers,
+        Show,
+        Categories,
+        Category,
+        CategoryStatus,
+        Lookup,
+        Search
+    }
+}
