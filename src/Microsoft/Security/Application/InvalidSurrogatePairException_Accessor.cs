@@ -63,7 +63,7 @@ namespace Microsoft.Security.Application
         /// message.
         /// </summary>
         [ShadowingAttribute("Message")]
-        public override string Message
+        public string Message
         {
             [ShadowingAttribute("get_Message@0")]
             get

@@ -59,11 +59,11 @@ namespace Microsoft.Security.Application
         }
 
         /// <summary>
-        /// Overriding Message makes the shadow report the wrapped exception's text rather than the
+        /// Message makes the shadow report the wrapped exception's text rather than the
         /// message of the shadow itself.
         /// </summary>
         [ShadowingAttribute("Message")]
-        public override string Message
+        public string Message
         {
             [ShadowingAttribute("get_Message@0")]
             get

@@ -74,15 +74,15 @@ namespace Microsoft.Security.Application.CodeCharts
         /// must match the signature of the shadowed member.
         /// </summary>
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IsFlagSet@2")]
-        public static bool IsFlagSet(global::Microsoft.Security.Application.CodeCharts.MidCodeCharts flags, global::Microsoft.Security.Application.CodeCharts.MidCodeCharts flagToCheck)
+        public static bool IsFlagSet(global::Microsoft.Security.Application.MidCodeCharts flags, global::Microsoft.Security.Application.MidCodeCharts flagToCheck)
         {
             // The type array is needed as well as the argument array: it picks the overload, so
             // both entries must stay typed as MidCodeCharts and not as the underlying integer
             // type.
             global::System.Type[] paramTypes = new global::System.Type[2];
             object[] @params = new object[2];
-            paramTypes[0] = typeof(global::Microsoft.Security.Application.CodeCharts.MidCodeCharts);
-            paramTypes[1] = typeof(global::Microsoft.Security.Application.CodeCharts.MidCodeCharts);
+            paramTypes[0] = typeof(global::Microsoft.Security.Application.MidCodeCharts);
+            paramTypes[1] = typeof(global::Microsoft.Security.Application.MidCodeCharts);
             // The enum values are boxed here. The hidden method gets the same flag bits, so a
             // combined value such as two OR-ed flags passes through unchanged.
             @params[0] = ((object)(flags));
