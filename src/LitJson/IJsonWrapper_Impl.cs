@@ -46,6 +46,14 @@ namespace LitJson
             return new IJsonWrapper_Impl(new PrivateObject(a, m_privateType));
         }
         
+        /// <summary>
+        /// A member of a base interface is looked up on the interface that declares it; the
+        /// shadowed interface type alone does not list it.
+        /// </summary>
+        PrivateObject Through(Type declaringType) {
+            return new PrivateObject(Target, new PrivateType(declaringType));
+        }
+        
         [ShadowingAttribute("IsArray")]
         public virtual bool IsArray {
             [ShadowingAttribute("get_IsArray@0")]
@@ -307,7 +315,7 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            return (int)(m_privateObject.Invoke("Add", argumentTypes, arguments));
+            return (int)(Through(typeof(IList)).Invoke("Add", argumentTypes, arguments));
         }
         
         /// <summary>
@@ -325,7 +333,46 @@ namespace LitJson
             arguments[1] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("set_Item", argumentTypes, arguments);
+            Through(typeof(IList)).Invoke("set_Item", argumentTypes, arguments);
+        }
+        
+        [ShadowingAttribute("Item")]
+        object IList.this[int index] {
+            [ShadowingAttribute("get_Item@1")]
+            get {
+                Type[] argumentTypes=new Type[1];
+                object[] arguments=new object[1];
+                argumentTypes[0] = typeof(int);
+                arguments[0] = index;
+                return Through(typeof(IList)).Invoke("get_Item", argumentTypes, arguments);
+            }
+            set {
+                set_Item(index, value);
+            }
+        }
+        
+        [ShadowingAttribute("Item")]
+        object IOrderedDictionary_Accessor.this[int index] {
+            [ShadowingAttribute("get_Item@1")]
+            get {
+                Type[] argumentTypes=new Type[1];
+                object[] arguments=new object[1];
+                argumentTypes[0] = typeof(int);
+                arguments[0] = index;
+                return Through(typeof(System.Collections.Specialized.IOrderedDictionary)).Invoke("get_Item", argumentTypes, arguments);
+            }
+            [ShadowingAttribute("set_Item@2")]
+            set {
+                Type[] argumentTypes=new Type[2];
+                object[] arguments=new object[2];
+                argumentTypes[0] = typeof(int);
+                argumentTypes[1] = typeof(object);
+                arguments[0] = index;
+                arguments[1] = ((value != null) 
+                            && (value as BaseShadow != null)) ? 
+                    ((BaseShadow)value).Target : value;
+                Through(typeof(System.Collections.Specialized.IOrderedDictionary)).Invoke("set_Item", argumentTypes, arguments);
+            }
         }
         
         [ShadowingAttribute("Contains@1")]
@@ -336,14 +383,14 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            return (bool)(m_privateObject.Invoke("Contains", argumentTypes, arguments));
+            return (bool)(Through(typeof(IList)).Invoke("Contains", argumentTypes, arguments));
         }
         
         [ShadowingAttribute("Clear@0")]
         public virtual void Clear() {
             Type[] argumentTypes=new Type[0];
             object[] arguments=new object[0];
-            m_privateObject.Invoke("Clear", argumentTypes, arguments);
+            Through(typeof(IList)).Invoke("Clear", argumentTypes, arguments);
         }
         
         public virtual bool IsReadOnly {
@@ -351,7 +398,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (bool)(m_privateObject.Invoke("get_IsReadOnly", argumentTypes, arguments));
+                return (bool)(Through(typeof(IList)).Invoke("get_IsReadOnly", argumentTypes, arguments));
             }
         }
         
@@ -360,7 +407,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (bool)(m_privateObject.Invoke("get_IsFixedSize", argumentTypes, arguments));
+                return (bool)(Through(typeof(IList)).Invoke("get_IsFixedSize", argumentTypes, arguments));
             }
         }
         
@@ -372,7 +419,7 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            return (int)(m_privateObject.Invoke("IndexOf", argumentTypes, arguments));
+            return (int)(Through(typeof(IList)).Invoke("IndexOf", argumentTypes, arguments));
         }
         
         /// <summary>
@@ -389,7 +436,7 @@ namespace LitJson
             arguments[1] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("Insert", argumentTypes, arguments);
+            Through(typeof(IList)).Invoke("Insert", argumentTypes, arguments);
         }
         
         [ShadowingAttribute("Remove@1")]
@@ -400,7 +447,7 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("Remove", argumentTypes, arguments);
+            Through(typeof(IList)).Invoke("Remove", argumentTypes, arguments);
         }
         
         [ShadowingAttribute("RemoveAt@1")]
@@ -409,7 +456,7 @@ namespace LitJson
             object[] arguments=new object[1];
             argumentTypes[0] = typeof(int);
             arguments[0] = index;
-            m_privateObject.Invoke("RemoveAt", argumentTypes, arguments);
+            Through(typeof(IList)).Invoke("RemoveAt", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -424,7 +471,7 @@ namespace LitJson
             argumentTypes[1] = typeof(int);
             arguments[0] = array;
             arguments[1] = index;
-            m_privateObject.Invoke("CopyTo", argumentTypes, arguments);
+            Through(typeof(ICollection)).Invoke("CopyTo", argumentTypes, arguments);
         }
         
         public virtual int Count {
@@ -432,7 +479,16 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (int)(m_privateObject.Invoke("get_Count", argumentTypes, arguments));
+                return (int)(Through(typeof(ICollection)).Invoke("get_Count", argumentTypes, arguments));
+            }
+        }
+        
+        public virtual object SyncRoot {
+            [ShadowingAttribute("get_SyncRoot@0")]
+            get {
+                Type[] argumentTypes=new Type[0];
+                object[] arguments=new object[0];
+                return Through(typeof(ICollection)).Invoke("get_SyncRoot", argumentTypes, arguments);
             }
         }
         
@@ -441,7 +497,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (bool)(m_privateObject.Invoke("get_IsSynchronized", argumentTypes, arguments));
+                return (bool)(Through(typeof(ICollection)).Invoke("get_IsSynchronized", argumentTypes, arguments));
             }
         }
         
@@ -453,7 +509,7 @@ namespace LitJson
         public virtual IEnumerator GetEnumerator() {
             Type[] argumentTypes=new Type[0];
             object[] arguments=new object[0];
-            return (IEnumerator)(m_privateObject.Invoke("GetEnumerator", argumentTypes, arguments));
+            return (IEnumerator)(Through(typeof(IEnumerable)).Invoke("GetEnumerator", argumentTypes, arguments));
         }
         
         /// <summary>
@@ -464,7 +520,14 @@ namespace LitJson
         IDictionaryEnumerator IDictionary.GetEnumerator() {
             Type[] argumentTypes=new Type[0];
             object[] arguments=new object[0];
-            return (IDictionaryEnumerator)(m_privateObject.Invoke("GetEnumerator", argumentTypes, arguments));
+            return (IDictionaryEnumerator)(Through(typeof(IDictionary)).Invoke("GetEnumerator", argumentTypes, arguments));
+        }
+        
+        [ShadowingAttribute("GetEnumerator@0")]
+        IDictionaryEnumerator IOrderedDictionary_Accessor.GetEnumerator() {
+            Type[] argumentTypes=new Type[0];
+            object[] arguments=new object[0];
+            return (IDictionaryEnumerator)(Through(typeof(System.Collections.Specialized.IOrderedDictionary)).Invoke("GetEnumerator", argumentTypes, arguments));
         }
         
         [ShadowingAttribute("Insert@3")]
@@ -481,7 +544,7 @@ namespace LitJson
             arguments[2] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("Insert", argumentTypes, arguments);
+            Through(typeof(System.Collections.Specialized.IOrderedDictionary)).Invoke("Insert", argumentTypes, arguments);
         }
         
         /// <summary>
@@ -500,7 +563,7 @@ namespace LitJson
             arguments[1] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("Add", argumentTypes, arguments);
+            Through(typeof(IDictionary)).Invoke("Add", argumentTypes, arguments);
         }
         
         [SpecialNameAttribute()]
@@ -516,7 +579,24 @@ namespace LitJson
             arguments[1] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            m_privateObject.Invoke("set_Item", argumentTypes, arguments);
+            Through(typeof(IDictionary)).Invoke("set_Item", argumentTypes, arguments);
+        }
+        
+        [ShadowingAttribute("Item")]
+        object IDictionary.this[object key] {
+            [ShadowingAttribute("get_Item@1")]
+            get {
+                Type[] argumentTypes=new Type[1];
+                object[] arguments=new object[1];
+                argumentTypes[0] = typeof(object);
+                arguments[0] = ((key != null) 
+                            && (key as BaseShadow != null)) ? 
+                    ((BaseShadow)key).Target : key;
+                return Through(typeof(IDictionary)).Invoke("get_Item", argumentTypes, arguments);
+            }
+            set {
+                set_Item(key, value);
+            }
         }
         
         public virtual ICollection Keys {
@@ -526,7 +606,7 @@ namespace LitJson
                 object[] arguments=new object[0];
                 // Keys and Values are returned as given by the shadowed object, without wrapping
                 // their elements in shadows.
-                return (ICollection)(m_privateObject.Invoke("get_Keys", argumentTypes, arguments));
+                return (ICollection)(Through(typeof(IDictionary)).Invoke("get_Keys", argumentTypes, arguments));
             }
         }
         
@@ -535,7 +615,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (ICollection)(m_privateObject.Invoke("get_Values", argumentTypes, arguments));
+                return (ICollection)(Through(typeof(IDictionary)).Invoke("get_Values", argumentTypes, arguments));
             }
         }
     }

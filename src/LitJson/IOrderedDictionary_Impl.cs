@@ -74,6 +74,13 @@ namespace LitJson {
         [Shadowing("Item")]
         public virtual object this[int index]
         {
+            [Shadowing("get_Item@1")]
+            get
+            {
+                return this.m_privateObject.Invoke("get_Item", new System.Type[] {
+                    typeof(int)}, new object[] {
+                    index});
+            }
             [Shadowing("set_Item@2")]
             set
             {
@@ -154,6 +161,22 @@ namespace LitJson {
                         typeof(object)}, paramValues);
         }
         
+        [Shadowing("Item")]
+        object System.Collections.IDictionary.this[object key]
+        {
+            [Shadowing("get_Item@1")]
+            get
+            {
+                return this.m_privateObject.Invoke("get_Item", new System.Type[] {
+                    typeof(object)}, new object[] {
+                    ((key != null) && (key is BaseShadow)) ? ((BaseShadow)key).Target : key});
+            }
+            set
+            {
+                this.set_Item(key, value);
+            }
+        }
+
         public virtual System.Collections.ICollection Keys
         {
             [Shadowing("get_Keys@0")]
@@ -237,6 +260,15 @@ namespace LitJson {
             get
             {
                 return (int)this.m_privateObject.Invoke("get_Count", new System.Type[0] { }, new object[0] { });
+            }
+        }
+
+        public virtual object SyncRoot
+        {
+            [Shadowing("get_SyncRoot@0")]
+            get
+            {
+                return this.m_privateObject.Invoke("get_SyncRoot", new System.Type[0] { }, new object[0] { });
             }
         }
 

@@ -6,6 +6,7 @@ namespace LitJson
     using System.Collections;
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
     using System.Runtime.CompilerServices;
 
@@ -184,7 +185,8 @@ namespace LitJson
 
         /// <summary>
         /// The three ToObject overloads share one Shadowing name and are told apart only by the
-        /// single parameter type listed below: JsonReader, TextReader or string.
+        /// single parameter type listed below: JsonReader, TextReader or string. The package also has
+        /// a generic ToObject&lt;T&gt; of each parameter, so the non-generic one is picked by hand.
         /// </summary>
         [Shadowing("ToObject@1")]
         public static JsonData ToObject(JsonReader reader)
@@ -193,7 +195,7 @@ namespace LitJson
             object[] args = new object[1];
             parameterTypes[0] = typeof(JsonReader);
             args[0] = reader;
-            return (JsonData) m_privateType.InvokeStatic("ToObject", parameterTypes, args);
+            return (JsonData) m_privateType.ReferencedType.GetMethods().Single(m => m.Name == "ToObject" && !m.IsGenericMethod && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes)).Invoke(null, args);
         }
 
         [Shadowing("ToObject@1")]
@@ -203,7 +205,7 @@ namespace LitJson
             object[] args = new object[1];
             parameterTypes[0] = typeof(TextReader);
             args[0] = reader;
-            return (JsonData) m_privateType.InvokeStatic("ToObject", parameterTypes, args);
+            return (JsonData) m_privateType.ReferencedType.GetMethods().Single(m => m.Name == "ToObject" && !m.IsGenericMethod && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes)).Invoke(null, args);
         }
 
         [Shadowing("ToObject@1")]
@@ -213,7 +215,7 @@ namespace LitJson
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = json;
-            return (JsonData) m_privateType.InvokeStatic("ToObject", parameterTypes, args);
+            return (JsonData) m_privateType.ReferencedType.GetMethods().Single(m => m.Name == "ToObject" && !m.IsGenericMethod && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes)).Invoke(null, args);
         }
 
         /// <summary>
@@ -247,10 +249,10 @@ namespace LitJson
         [Shadowing("RegisterExporter@1")]
         public static void RegisterExporter<T>(ExporterFunc<T> exporter)
         {
-            // Generic method: the parameter list holds the closed delegate type, and the extra
-            // type array supplies the generic arguments used to close RegisterExporter before it
-            // is invoked.
-            Type[] parameterTypes = new Type[] { typeof(ExporterFunc<T>) };
+            // Generic method: the parameter list holds the open delegate type of the method's own
+            // parameter (a closed type matches no generic definition), and the extra type array
+            // supplies the generic arguments used to close RegisterExporter before it is invoked.
+            Type[] parameterTypes = new Type[] { m_privateType.ReferencedType.GetMethod("RegisterExporter").GetParameters()[0].ParameterType };
             object[] args = new object[] { exporter };
             Type[] types = new Type[] { typeof(T) };
             m_privateType.InvokeStatic("RegisterExporter", parameterTypes, args, types);
@@ -261,7 +263,7 @@ namespace LitJson
         {
             // The generic arguments are given in declaration order, TJson then TValue; swapping
             // them closes the method with the types reversed.
-            Type[] parameterTypes = new Type[] { typeof(ImporterFunc<TJson, TValue>) };
+            Type[] parameterTypes = new Type[] { m_privateType.ReferencedType.GetMethods().Single(m => m.Name == "RegisterImporter" && m.IsGenericMethod).GetParameters()[0].ParameterType };
             object[] args = new object[] { importer };
             Type[] types = new Type[] { typeof(TJson), typeof(TValue) };
             // This is the one-argument generic overload; the four-argument RegisterImporter above
@@ -482,7 +484,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, ObjectMetadata_Accessor>) ((IDictionary<Type, ObjectMetadata_Accessor>) field);
+                return ((IDictionary<Type, ObjectMetadata>) field).ToDictionary(entry => entry.Key, entry => ObjectMetadata_Accessor.AttachShadow(entry.Value));
             }
             set
             {

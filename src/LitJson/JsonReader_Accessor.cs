@@ -462,9 +462,9 @@ namespace LitJson
         public static void TableAddCol(ParserToken_Accessor row, int col, params int[] symbols)
         {
             System.Type[] paramsIn = new System.Type[] {
-                    typeof(ParserToken), typeof(int), typeof(int[])};
+                    typeof(System.Collections.Generic.IDictionary<int, System.Collections.Generic.IDictionary<int, int[]>>), typeof(ParserToken), typeof(int), typeof(int[])};
             object[] paramsOut = new object[] {
-                    ((row == null) ? ((object)(row)) : ((object)(row.Target))), col, symbols};
+                    parse_table, ((row == null) ? ((object)(row)) : ((object)(row.Target))), col, symbols};
             m_privateType.InvokeStatic("TableAddCol", paramsIn, paramsOut);
         }
 
@@ -479,9 +479,9 @@ namespace LitJson
         public static void TableAddRow(ParserToken_Accessor rule)
         {
             System.Type[] paramsIn = new System.Type[] {
-                    typeof(ParserToken)};
+                    typeof(System.Collections.Generic.IDictionary<int, System.Collections.Generic.IDictionary<int, int[]>>), typeof(ParserToken)};
             object[] paramsOut = new object[] {
-                    ((rule == null) ? ((object)(rule)) : ((object)(rule.Target)))};
+                    parse_table, ((rule == null) ? ((object)(rule)) : ((object)(rule.Target)))};
             m_privateType.InvokeStatic("TableAddRow", paramsIn, paramsOut);
         }
 

@@ -478,10 +478,12 @@ namespace LitJson
         [ShadowingAttribute("PopulateFsmTables@0")]
         public static void PopulateFsmTables()
         {
-            Type[] paramTypes = new Type [0];
-            object[] paramValues = new object [0];
-            // This runs a private static method of the lexer. Anything it changes is static state
-            // shared by all lexers and tests.
+            Type[] paramTypes = new Type [2];
+            object[] paramValues = new object [2];
+            // The tables come back through the two out parameters; the lexer's static tables stay
+            // as its static constructor built them.
+            paramTypes[0] = MakeArrayType(GetTargetType(typeof(LitJson.Lexer_Accessor.StateHandler)), 1).MakeByRefType();
+            paramTypes[1] = typeof(int[]).MakeByRefType();
             m_privateType.InvokeStatic("PopulateFsmTables", paramTypes, paramValues);
         }
         

@@ -44,6 +44,24 @@ namespace LitJson
       [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Entry@0")]
       get { Type[] ___AccessorParmTypes = new Type[0]; object[] ___AccessorParmValues = new object[0]; return (System.Collections.DictionaryEntry) m_privateObject.Invoke(@"get_Entry", ___AccessorParmTypes, ___AccessorParmValues); }
     }
+
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Key")]
+    public object Key {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Key@0")]
+      get { Type[] ___AccessorParmTypes = new Type[0]; object[] ___AccessorParmValues = new object[0]; return (object) m_privateObject.Invoke(@"get_Key", ___AccessorParmTypes, ___AccessorParmValues); }
+    }
+
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Value")]
+    public object Value {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Value@0")]
+      get { Type[] ___AccessorParmTypes = new Type[0]; object[] ___AccessorParmValues = new object[0]; return (object) m_privateObject.Invoke(@"get_Value", ___AccessorParmTypes, ___AccessorParmValues); }
+    }
+
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Current")]
+    public object Current {
+      [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"get_Current@0")]
+      get { Type[] ___AccessorParmTypes = new Type[0]; object[] ___AccessorParmValues = new object[0]; return (object) m_privateObject.Invoke(@"get_Current", ___AccessorParmTypes, ___AccessorParmValues); }
+    }
     #endregion
 
     #region Accessor methods
@@ -54,11 +72,11 @@ namespace LitJson
     [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Reset@0")]
     public void Reset() { Type[] ___AccessorParmTypes = new Type[0]; object[] ___AccessorParmValues = new object[0]; m_privateObject.Invoke(@"Reset", ___AccessorParmTypes, ___AccessorParmValues); }
 
-    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"listEnumerator")]
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"list_enumerator")]
     public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>> listEnumerator {
       // The shadow-attachment branch never runs here, because an interface type is never a
       // subclass of BaseShadow, so the raw field value is returned as is.
-      get { object ___AccessorParm0 = m_privateObject.GetField(@"listEnumerator"); System.Type ___AccessorParm1 = typeof(System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>); if (___AccessorParm1.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) { System.Reflection.MethodInfo ___AccessorParm2 = ___AccessorParm1.GetMethod("AttachShadow"); object[] ___AccessorParm3 = new object[]{___AccessorParm0}; ___AccessorParm0 = ___AccessorParm2.Invoke(null, ___AccessorParm3);}return (System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>)(System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>) ___AccessorParm0; 
+      get { object ___AccessorParm0 = m_privateObject.GetField(@"list_enumerator"); System.Type ___AccessorParm1 = typeof(System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>); if (___AccessorParm1.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow))) { System.Reflection.MethodInfo ___AccessorParm2 = ___AccessorParm1.GetMethod("AttachShadow"); object[] ___AccessorParm3 = new object[]{___AccessorParm0}; ___AccessorParm0 = ___AccessorParm2.Invoke(null, ___AccessorParm3);}return (System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>)(System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<string, LitJson.JsonData>>) ___AccessorParm0; 
       }
     }
     #endregion

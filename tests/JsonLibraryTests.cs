@@ -1,0 +1,104 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using LitJson;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Xunit;
+
+namespace LinqToTwitter.Tests
+{
+    /// <summary>Jobs of the merged JSON library (the LitJson package), reached through its shadows.</summary>
+    public class JsonLibraryTests
+    {
+        public class Point
+        {
+            public int X;
+            public string Name { get; set; }
+        }
+
+        static Lexer_Accessor NewLexer(string json)
+        {
+            return new Lexer_Accessor(new PrivateObject(Lexer_Accessor.ShadowedType.ReferencedType, new StringReader(json)));
+        }
+
+        [Fact]
+        public void LexerStatesReadJsonTextIntoTokens()
+        {
+            var lexer = NewLexer("{\"a\": [12, true]}");
+            var tokens = new List<string>();
+            while (lexer.NextToken())
+                tokens.Add(lexer.Token <= char.MaxValue ? ((char)lexer.Token).ToString() : "<" + lexer.StringValue + ">");
+            Xunit.Assert.Equal("{ \" <a> \" : [ <12> , <> ] }", string.Join(" ", tokens));
+
+            // one number, driven state by state through the handler table and the context
+            lexer = NewLexer(" 42,");
+            FsmContext_Accessor ctx = lexer.fsm_context;
+            Xunit.Assert.True(Lexer_Accessor.fsm_handler_table[0].Invoke(ctx));
+            Xunit.Assert.Equal(3, ctx.NextState);
+            Xunit.Assert.True(Lexer_Accessor.State3(ctx));
+            Xunit.Assert.True(ctx.Return);
+            Xunit.Assert.Equal(1, ctx.NextState);
+            Xunit.Assert.Equal("42", lexer.string_buffer.ToString());
+            Xunit.Assert.Equal(',', (char)lexer.NextChar());
+        }
+
+        [Fact]
+        public void MapperMapsJsonToObjectsAndBack()
+        {
+            JsonData data = JsonMapper_Accessor.ToObject("{\"X\": 3, \"Name\": \"p\", \"L\": [1, 2]}");
+            Xunit.Assert.Equal(3, (int)data["X"]);
+            Xunit.Assert.Equal(2, data["L"].Count);
+            Xunit.Assert.Equal("{\"Name\":\"q\",\"X\":4}", JsonMapper_Accessor.ToJson(new Point { X = 4, Name = "q" }));
+
+            JsonMapper_Accessor.RegisterExporter<Point>((p, w) => w.Write(p.Name + "@" + p.X));
+            Xunit.Assert.Equal("[\"q@4\"]", JsonMapper_Accessor.ToJson(new[] { new Point { X = 4, Name = "q" } }));
+            JsonMapper_Accessor.UnregisterExporters();
+            Xunit.Assert.Equal("{\"Name\":\"q\",\"X\":4}", JsonMapper_Accessor.ToJson(new Point { X = 4, Name = "q" }));
+
+            JsonMapper_Accessor.RegisterImporter<string, Point>(s => new Point { Name = s, X = s.Length });
+            Xunit.Assert.Equal(3, JsonMapper.ToObject<Point[]>("[\"abc\"]")[0].X);
+            JsonMapper_Accessor.UnregisterImporters();
+            Xunit.Assert.Throws<JsonException>(() => JsonMapper.ToObject<Point[]>("[\"abc\"]"));
+
+            JsonMapper_Accessor.AddObjectMetadata(typeof(Dictionary<string, long>));
+            ObjectMetadata_Accessor meta = JsonMapper_Accessor.object_metadata[typeof(Dictionary<string, long>)];
+            Xunit.Assert.True(meta.IsDictionary);
+            Xunit.Assert.Equal(typeof(long), meta.ElementType);
+        }
+
+        [Fact]
+        public void JsonDataWorksThroughItsWrapperInterface()
+        {
+            var array = IJsonWrapper_Impl.AttachShadow(new JsonData());
+            array.SetJsonType(JsonType.Array);
+            array.Add(1);
+            array.Add("two");
+            ((IList)array)[0] = 5;
+            Xunit.Assert.Equal(2, array.Count);
+            Xunit.Assert.Equal(1, array.IndexOf(new JsonData("two")));
+            Xunit.Assert.Equal("[5,\"two\"]", array.ToJson());
+
+            var obj = IJsonWrapper_Impl.AttachShadow(new JsonData());
+            obj.Add("k", 1);
+            obj.Add("first", true);
+            ((IOrderedDictionary_Accessor)obj)[0] = 7;
+            var entries = OrderedDictionaryEnumerator_Accessor.AttachShadow(((IOrderedDictionary_Accessor)obj).GetEnumerator());
+            Xunit.Assert.True(entries.MoveNext());
+            Xunit.Assert.Equal("k", entries.Key);
+            Xunit.Assert.Equal(7, (int)(JsonData)entries.Value);
+            Xunit.Assert.Equal("{\"k\":7,\"first\":true}", obj.ToJson());
+            Xunit.Assert.Equal(JsonType.Object, obj.GetJsonType());
+            Xunit.Assert.True((bool)(JsonData)((IDictionary)obj)["first"]);
+        }
+
+        [Fact]
+        public void WrongInputAndWrongKindAreRejected()
+        {
+            Xunit.Assert.Throws<JsonException>(() => NewLexer("@").NextToken());
+            var text = IJsonWrapper_Impl.AttachShadow(new JsonData("x"));
+            Xunit.Assert.Throws<InvalidOperationException>(() => text.GetInt());
+            Xunit.Assert.Throws<InvalidOperationException>(() => text.Add(1));
+        }
+    }
+}
