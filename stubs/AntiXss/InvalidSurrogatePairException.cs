@@ -6,7 +6,6 @@ namespace Microsoft.Security.Application
     using System.Globalization;
 
     /// <summary>Thrown when the input holds a surrogate that is not half of a valid pair.</summary>
-    [Serializable]
     public class InvalidSurrogatePairException : Exception
     {
         public InvalidSurrogatePairException(char highSurrogate, char lowSurrogate)

@@ -6,7 +6,6 @@ namespace Microsoft.Security.Application
     using System.Globalization;
 
     /// <summary>Thrown when the input holds a code point that the output format cannot carry.</summary>
-    [Serializable]
     public class InvalidUnicodeValueException : Exception
     {
         public InvalidUnicodeValueException(int value)
