@@ -129,11 +129,10 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Auto-property with only a getter and no initializer. It doesn't reach the wrapped
-        /// object's lock.
+        /// Reads the wrapped object's lock field; it has no setter.
         /// </summary>
         [Shadowing("asyncCallbackLock")]
-        public object asyncCallbackLock { get; }
+        public object asyncCallbackLock { get { return m_privateObject.GetField("asyncCallbackLock"); } }
 
         /// <summary>
         /// Reads and writes the backing field directly, skipping any logic in the CloseStream
@@ -153,7 +152,7 @@ namespace LinqToTwitter
         }
 
         [Shadowing("closeStreamLock")]
-        public object closeStreamLock { get; }
+        public object closeStreamLock { get { return m_privateObject.GetField("closeStreamLock"); } }
 
         [Shadowing("AuthorizedClient")]
         public ITwitterAuthorizer AuthorizedClient
@@ -357,7 +356,7 @@ namespace LinqToTwitter
         }
 
         [Shadowing("streamingCallbackLock")]
-        public object streamingCallbackLock { get; }
+        public object streamingCallbackLock { get { return m_privateObject.GetField("streamingCallbackLock"); } }
 
         [Shadowing("Timeout")]
         public int Timeout

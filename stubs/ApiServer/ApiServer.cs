@@ -48,6 +48,8 @@ namespace ApiServer
         public NameValueCollection Query { get; set; }
         public NameValueCollection Form { get; set; }
         public Dictionary<string, byte[]> Files { get; set; }
+        /// <summary>The file name each multipart file was sent with, by field name.</summary>
+        public Dictionary<string, string> FileNames { get; set; } = new Dictionary<string, string>();
         public Dictionary<string, string> Args { get; set; }
         public Dictionary<string, string> OAuth { get; set; }
         /// <summary>The token the request was signed with, or null when it was unsigned.</summary>
@@ -250,7 +252,10 @@ namespace ApiServer
                 if (content.EndsWith("\r\n")) content = content.Substring(0, content.Length - 2);
                 var name = Regex.Match(head, "name=\"([^\"]*)\"").Groups[1].Value;
                 if (head.Contains("filename="))
+                {
                     request.Files[name] = latin.GetBytes(content);
+                    request.FileNames[name] = Regex.Match(head, "filename=\"([^\"]*)\"").Groups[1].Value;
+                }
                 else
                     request.Form[name] = Encoding.UTF8.GetString(latin.GetBytes(content));
             }

@@ -1,0 +1,120 @@
+// Part of the web API stand-in (see ApiServer.cs): the endpoints that the executor's requests reach first. Saved
+// searches are kept per user (what create stores is what the list then returns, counted against the user's rate
+// limit); a profile image upload keeps the file it received; the filter stream writes one message per line for
+// the terms it tracks until the client closes it.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security;
+using System.Text;
+using System.Threading;
+using System.Web.Script.Serialization;
+
+namespace ApiServer
+{
+    public partial class ApiServer
+    {
+        public int RateLimit { get; set; } = 350;
+
+        /// <summary>Profile images received, by user ID: the file name and its bytes.</summary>
+        public Dictionary<string, Tuple<string, byte[]>> ProfileImages { get; } = new Dictionary<string, Tuple<string, byte[]>>();
+
+        readonly List<Tuple<string, int, string, DateTime>> savedSearches = new List<Tuple<string, int, string, DateTime>>();
+        readonly Dictionary<string, int> rateLimitHits = new Dictionary<string, int>();
+
+        static string SavedSearchXml(Tuple<string, int, string, DateTime> search)
+        {
+            return "<saved_search><id>" + search.Item2 + "</id><name>" + SecurityElement.Escape(search.Item3) + "</name><query>" +
+                   SecurityElement.Escape(search.Item3) + "</query><position></position><created_at>" +
+                   search.Item4.ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture) + "</created_at></saved_search>";
+        }
+
+        [Route("GET", "/1/saved_searches.xml")]
+        ApiResponse SavedSearches(ApiRequest r)
+        {
+            int hits;
+            lock (sync)
+            {
+                rateLimitHits.TryGetValue(r.Token.UserId, out hits);
+                rateLimitHits[r.Token.UserId] = ++hits;
+            }
+            if (hits > RateLimit)
+                return ApiResponse.Error(400, r.Path, "Rate limit exceeded. Clients may not make more than " + RateLimit + " requests per hour.");
+
+            string body;
+            lock (sync)
+                body = string.Concat(savedSearches.Where(s => s.Item1 == r.Token.UserId).Select(SavedSearchXml));
+            var response = ApiResponse.Xml("<saved_searches type=\"array\">" + body + "</saved_searches>");
+            response.Headers["X-RateLimit-Limit"] = RateLimit.ToString();
+            response.Headers["X-RateLimit-Remaining"] = (RateLimit - hits).ToString();
+            return response;
+        }
+
+        [Route("POST", "/1/saved_searches/create.xml")]
+        ApiResponse CreateSavedSearch(ApiRequest r)
+        {
+            string query = r["query"];
+            if (string.IsNullOrEmpty(query))
+                return ApiResponse.Error(403, r.Path, "Missing query parameter.");
+            Tuple<string, int, string, DateTime> search;
+            lock (sync)
+            {
+                search = Tuple.Create(r.Token.UserId, savedSearches.Count + 1, query, DateTime.UtcNow);
+                savedSearches.Add(search);
+            }
+            return ApiResponse.Xml(SavedSearchXml(search));
+        }
+
+        [Route("POST", "/1/account/update_profile_image.xml")]
+        ApiResponse UpdateProfileImage(ApiRequest r)
+        {
+            byte[] image;
+            if (!r.Files.TryGetValue("image", out image) || image.Length == 0)
+                return ApiResponse.Error(403, r.Path, "There was a problem with your picture. Probably too big.");
+            string fileName = r.FileNames["image"];
+            lock (sync) ProfileImages[r.Token.UserId] = Tuple.Create(fileName, image);
+            return ApiResponse.Xml("<user><id>" + r.Token.UserId + "</id><screen_name>" + SecurityElement.Escape(r.Token.ScreenName) +
+                                   "</screen_name><profile_image_url>" + Url + "profile_images/" + r.Token.UserId + "/" +
+                                   Uri.EscapeDataString(fileName) + "</profile_image_url></user>");
+        }
+
+        /// <summary>Writes a message for each tracked term in turn, one per line, until the client closes the stream.</summary>
+        [Route("GET", "/1/statuses/filter.json")]
+        ApiResponse FilterStream(ApiRequest r)
+        {
+            string[] terms = (r["track"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            if (terms.Length == 0)
+                return ApiResponse.Error(406, r.Path, "Parameter track item index 0 too short: ");
+
+            var http = r.Context.Response;
+            http.StatusCode = 200;
+            http.ContentType = "application/json; charset=utf-8";
+            http.SendChunked = true;
+            var json = new JavaScriptSerializer();
+            try
+            {
+                for (int id = 1; id <= 10000; id++)
+                {
+                    string message = json.Serialize(new Dictionary<string, object>
+                    {
+                        { "id", id },
+                        { "text", terms[(id - 1) % terms.Length] + " " + id },
+                        { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName } } }
+                    });
+                    byte[] line = Encoding.UTF8.GetBytes(message + "\r\n");
+                    http.OutputStream.Write(line, 0, line.Length);
+                    http.OutputStream.Flush();
+                    Thread.Sleep(20);
+                }
+                http.OutputStream.Close();
+            }
+            catch (Exception)
+            {
+                http.Abort();
+            }
+            return null;
+        }
+    }
+}
