@@ -26,7 +26,7 @@ namespace LinqToTwitter.Json
             if (!dictionary.TryGetValue(key, out value) || value == null)
                 return defaultValue;
 
-            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+            return value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
         }
 
         /// <summary>

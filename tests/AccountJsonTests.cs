@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web.Script.Serialization;
+using LinqToTwitter.Json;
+using Xunit;
+
+namespace LinqToTwitter.Tests
+{
+    /// <summary>Jobs of area J: the account queries and the JSON converters.</summary>
+    public class AccountJsonTests
+    {
+        static IDictionary<string, object> Parse(string json)
+        {
+            return (IDictionary<string, object>)new JavaScriptSerializer().DeserializeObject(json.Replace('\'', '"'));
+        }
+
+        [Fact]
+        public void TrendsDeserializeIntoTimeSlots()
+        {
+            const string weekly = "{'as_of':1331078400,'trends':{" +
+                "'2012-03-06':[{'name':'#alpha','query':'%23alpha','url':null,'events':null,'promoted_content':null}," +
+                "{'name':'beta','query':'beta','url':'http://x/beta','events':null,'promoted_content':'yes'}]," +
+                "'2012-03-07':[{'name':'gamma','query':'gamma'}]}}";
+
+            var trends = DailyWeeklyTrends_Accessor.AttachShadow(
+                DailyWeeklyTrends_Accessor.Deserialize(Parse(weekly), TrendConverter_Accessor.GetSerializer()));
+
+            Assert.Equal(1331078400ul, trends.as_of);
+            var slots = trends.slots.Select(SlottedTrend_Accessor.AttachShadow).ToList();
+            Assert.Equal(new[] { "2012-03-06", "2012-03-07" }, slots.Select(slot => slot.time_slot));
+            Assert.Equal(new[] { "#alpha", "beta" }, slots[0].trends.Select(trend => trend.name));
+            Assert.Equal("%23alpha", slots[0].trends[0].query);
+            Assert.Null(slots[0].trends[0].url);
+            Assert.Equal("yes", slots[0].trends[1].promoted_content);
+
+            var daily = TrendConverter_Accessor.GetSerializer().Deserialize<DailyWeeklyTrends>(
+                "{\"as_of\":\"1331000000\",\"trends\":{\"2012-03-06 10:00\":[{\"name\":\"delta\"}]}}");
+            var hour = SlottedTrend_Accessor.AttachShadow(daily.slots.Single());
+            Assert.Equal(1331000000ul, daily.as_of);
+            Assert.Equal("2012-03-06 10:00", hour.time_slot);
+            Assert.Equal("delta", hour.trends.Single().name);
+        }
+
+        [Fact]
+        public void EntitiesDeserializeWithTheirIndices()
+        {
+            const string json = "{'urls':[{'url':'http://t.co/a','expanded_url':'http://example.org/a','display_url':'example.org/a','indices':[5,23]}]," +
+                "'user_mentions':[{'screen_name':'joe','name':'Joe','id':9876543210,'indices':[0,4]}]," +
+                "'hashtags':[{'text':'linq','indices':[24,29]}]," +
+                "'media':[{'id':12345678901234,'media_url':'http://m/1.jpg','media_url_https':'https://m/1.jpg','url':'http://t.co/m'," +
+                "'display_url':'pic/1','expanded_url':'http://p/1','type':'photo','indices':[30,50]," +
+                "'sizes':{'thumb':{'w':150,'h':120,'resize':'crop'},'large':{'w':1024,'h':768,'resize':'fit'}}}]}";
+
+            var entities = Entities_Accessor.AttachShadow(
+                AccountConverter_Accessor.GetSerializer().Deserialize<Entities>(json.Replace('\'', '"')));
+
+            var url = UrlEntity_Accessor.AttachShadow(entities.urls.Single());
+            Assert.Equal("http://example.org/a", url.expanded_url);
+            Assert.Equal(5, url.start);
+            Assert.Equal(23, url.stop);
+            var user = UserEntity_Accessor.AttachShadow(entities.users.Single());
+            Assert.Equal(9876543210L, user.id);
+            Assert.Equal("joe", user.screen_name);
+            Assert.Equal(4, user.stop);
+            Assert.Equal("linq", HashtagEntity_Accessor.AttachShadow(entities.hashes.Single()).text);
+            var media = MediaEntity_Accessor.AttachShadow(entities.media.Single());
+            Assert.Equal(12345678901234ul, media.id);
+            Assert.Equal(30, media.start);
+            var sizes = media.sizes.Select(ImageSize_Accessor.AttachShadow).ToList();
+            Assert.Equal(new[] { "thumb", "large" }, sizes.Select(size => size.type));
+            Assert.Equal(768, sizes[1].h);
+            Assert.Equal("crop", sizes[0].resize);
+        }
+
+        [Fact]
+        public void DictionaryValuesFallBackToDefaultsAndReadTheApiDates()
+        {
+            var values = Parse("{'created_at':'Wed Aug 27 13:08:45 +0200 2008','bad_date':'yesterday','nothing':null," +
+                               "'id':12345678901,'id_str':'18446744073709551615','list':[{'name':'a'},{'name':'b'}]}");
+            var fallback = new DateTime(2000, 1, 1);
+
+            Assert.Equal(new DateTime(2008, 8, 27, 11, 8, 45, DateTimeKind.Utc), DictionaryExtensions_Accessor.GetValue(values, "created_at", fallback));
+            Assert.Equal(DateTimeKind.Utc, DictionaryExtensions_Accessor.GetValue(values, "created_at", fallback).Kind);
+            Assert.Equal(fallback, DictionaryExtensions_Accessor.GetValue(values, "bad_date", fallback));
+            Assert.Equal(fallback, DictionaryExtensions_Accessor.GetValue(values, "nothing", fallback));
+            Assert.Equal(fallback, DictionaryExtensions_Accessor.GetValue(values, "missing", fallback));
+
+            Assert.Equal(12345678901ul, DictionaryExtensions_Accessor.GetULong(values, "id"));
+            Assert.Equal(ulong.MaxValue, DictionaryExtensions_Accessor.GetULong(values, "id_str"));
+            Assert.Equal(0ul, DictionaryExtensions_Accessor.GetULong(values, "nothing"));
+
+            var serializer = TrendConverter_Accessor.GetSerializer();
+            Assert.Equal(new[] { "a", "b" }, DictionaryExtensions_Accessor.GetNestedEnumeration<Trend>(values, "list", serializer).Select(t => t.name));
+            Assert.Empty(DictionaryExtensions_Accessor.GetNestedEnumeration<Trend>(values, "nothing", serializer));
+        }
+    }
+}
