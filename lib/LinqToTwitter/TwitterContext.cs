@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using LinqToTwitter.Common;
 
 namespace LinqToTwitter
 {
@@ -36,6 +41,52 @@ namespace LinqToTwitter
         // [J]
 
         // [T]
+
+        /// <summary>
+        /// Runs a query: the entity type it starts from chooses the request processor.
+        /// </summary>
+        internal object Execute(Expression expression, bool isEnumerable)
+        {
+            Type entityType = new MethodCallExpressionTypeFinder().GetGenericType(expression) ??
+                              TypeSystem.GetElementType(expression.Type);
+            MethodInfo execute = typeof(TwitterContext)
+                .GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Single(method => method.Name == "Execute" && method.IsGenericMethodDefinition)
+                .MakeGenericMethod(entityType);
+            try
+            {
+                return execute.Invoke(this, new object[] { expression, isEnumerable });
+            }
+            catch (TargetInvocationException tie)
+            {
+                throw tie.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// Reads the parameters from the query's first where clause, sends the processor's request through
+        /// the executor, parses the response, and runs the rest of the query over the parsed entities.
+        /// </summary>
+        internal object Execute<T>(Expression expression, bool isEnumerable) where T : class
+        {
+            LambdaExpression whereClause = null;
+            for (var call = expression as MethodCallExpression; call != null; call = call.Arguments[0] as MethodCallExpression)
+            {
+                if (call.Method.Name == "Where")
+                    whereClause = (LambdaExpression)((UnaryExpression)call.Arguments[1]).Operand;
+            }
+
+            IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(typeof(T).Name);
+            Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
+            Request request = reqProc.BuildUrl(parameters);
+            string results = TwitterExecutor.QueryTwitter(request, reqProc);
+            IQueryable<T> queryableItems = reqProc.ProcessResults(results).AsQueryable();
+
+            Expression modifiedTree = new ExpressionTreeModifier<T>(queryableItems).CopyAndModify(expression);
+            if (isEnumerable)
+                return queryableItems.Provider.CreateQuery(modifiedTree);
+            return queryableItems.Provider.Execute(modifiedTree);
+        }
 
         /// <summary>
         /// The request processor for a query's entity type, given by the type's name.

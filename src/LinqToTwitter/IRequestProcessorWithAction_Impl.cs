@@ -7,8 +7,9 @@ namespace LinqToTwitter
 
     /// <summary>
     /// Generic shadow for the IRequestProcessorWithAction target, also exposed through the JSON
-    /// accessor interface; it defines no members of its own.
+    /// accessor interface.
     /// </summary>
+    [Shadowing(@"LinqToTwitter.IRequestProcessorWithAction`1")]
     public class IRequestProcessorWithAction_Impl<T> : BaseShadow, IRequestProcessorWithAction_Accessor<T>, IRequestProcessorWantsJson_Accessor
     {
         protected static PrivateType m_privateType;
@@ -44,6 +45,19 @@ namespace LinqToTwitter
         public static IRequestProcessorWithAction_Impl<T> AttachShadow(object target)
         {
             return new IRequestProcessorWithAction_Impl<T>(new PrivateObject(target, m_privateType));
+        }
+
+        [Shadowing("ProcessActionResult@2")]
+        public virtual T ProcessActionResult(string twitterResponse, Enum theAction)
+        {
+            object param0 = m_privateObject.Invoke("ProcessActionResult", new System.Type[] {
+                        typeof(string),
+                        typeof(Enum)
+                    }, new object[] {
+                        twitterResponse,
+                        theAction
+                    });
+            return ((T)(param0));
         }
     }
 }

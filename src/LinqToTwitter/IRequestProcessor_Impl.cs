@@ -10,6 +10,7 @@ namespace LinqToTwitter
     /// Test-side shadow that reaches the hidden members of an implementation of the request
     /// processor interface for item type T through reflection.
     /// </summary>
+    [Shadowing(@"LinqToTwitter.IRequestProcessor`1")]
     public class IRequestProcessor_Impl<T> : BaseShadow, IRequestProcessor_Accessor<T>
     {
         protected static PrivateType m_privateType;

@@ -78,6 +78,29 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        ///Shadows the mthod named Execute
+        ///</summary>
+        [ShadowingAttribute(@"Execute@1")]
+        public  object Execute(System.Linq.Expressions.Expression expression)
+        {
+            System.Type[] paramTypes = new System.Type[] {typeof (System.Linq.Expressions.Expression)};
+            object[] paramValues = new object[] {expression};
+            return m_privateObject.Invoke(@"Execute", paramTypes, paramValues);
+        }
+
+        /// <summary>
+        ///Shadows the mthod named Execute
+        ///</summary>
+        [ShadowingAttribute(@"Execute@1")]
+        public  TResult Execute<TResult>(System.Linq.Expressions.Expression expression)
+        {
+            System.Type[] paramTypes = new System.Type[] {typeof (System.Linq.Expressions.Expression)};
+            object[] paramValues = new object[] {expression};
+            System.Type[] genericTypeArguments = new System.Type[] {typeof (TResult)};
+            return (TResult) m_privateObject.Invoke(@"Execute", paramTypes, paramValues, genericTypeArguments);
+        }
+
+        /// <summary>
         ///Shadows the property named Context
         ///</summary>
         [ShadowingAttribute(@"Context")]

@@ -1,0 +1,9 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// (Shell written by area L for TwitterExtensions.StreamingCallback: area T writes its members.)
+    /// </summary>
+    public class UserStream
+    {
+    }
+}
