@@ -96,6 +96,10 @@ namespace LinqToTwitter
             switch (requestType)
             {
                 // [S]
+                case "Status":
+                    return new StatusRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "RelatedResults":
+                    return new RelatedResultsRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [U]
                 case "User":

@@ -216,6 +216,12 @@ namespace LinqToTwitter{
             return (List<T>)invoked;
         }
 
+        [Shadowing("ProcessActionResult@2")]
+        public virtual T ProcessActionResult(string twitterResponse, Enum theAction)
+        {
+            return (T)this.m_privateObject.Invoke("ProcessActionResult", new System.Type[] { typeof(string), typeof(Enum) }, new object[] { twitterResponse, theAction });
+        }
+
         #endregion
 
 
