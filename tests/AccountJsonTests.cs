@@ -52,8 +52,8 @@ namespace LinqToTwitter.Tests
                 "'display_url':'pic/1','expanded_url':'http://p/1','type':'photo','indices':[30,50]," +
                 "'sizes':{'thumb':{'w':150,'h':120,'resize':'crop'},'large':{'w':1024,'h':768,'resize':'fit'}}}]}";
 
-            var entities = Entities_Accessor.AttachShadow(
-                AccountConverter_Accessor.GetSerializer().Deserialize<Entities>(json.Replace('\'', '"')));
+            var entities = Json.Entities_Accessor.AttachShadow(
+                AccountConverter_Accessor.GetSerializer().Deserialize<Json.Entities>(json.Replace('\'', '"')));
 
             var url = UrlEntity_Accessor.AttachShadow(entities.urls.Single());
             Assert.Equal("http://example.org/a", url.expanded_url);
