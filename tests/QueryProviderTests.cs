@@ -36,5 +36,48 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Same(items, modifier.queryableItems);
             Xunit.Assert.Equal(new[] { "privacy" }, items.Provider.CreateQuery<string>(modified).ToList());
         }
+
+        [Fact]
+        public void UrlHelpersBuildAndEncode()
+        {
+            var parameters = new Dictionary<string, string> { { "ID", "15411837" }, { "ScreenName", "Joe Mayo/\u00e9" } };
+
+            Xunit.Assert.Equal("http://127.0.0.1:9/1/statuses/show/15411837.xml",
+                BuildUrlHelper_Accessor.TransformIDUrl(parameters, "http://127.0.0.1:9/1/statuses/show.xml"));
+            Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show/Joe%20Mayo%2F%C3%A9",
+                BuildUrlHelper_Accessor.TransformParameterUrl(parameters, "ScreenName", "http://127.0.0.1:9/1/users/show"));
+            Xunit.Assert.Equal("a-_.~%20%2B%26%3D%E2%82%AC", BuildUrlHelper_Accessor.UrlEncode("a-_.~ +&=\u20ac"));
+        }
+
+        [Fact]
+        public void UrlHelpersLeaveTheUrlWithoutTheParameter()
+        {
+            var parameters = new Dictionary<string, string> { { "ScreenName", "joe" } };
+
+            Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show.xml",
+                BuildUrlHelper_Accessor.TransformIDUrl(parameters, "http://127.0.0.1:9/1/users/show.xml"));
+        }
+
+        [Fact]
+        public void VisitorTurnsAVisualBasicStringCompareIntoAnEquality()
+        {
+            Type operators = Type.GetType("Microsoft.VisualBasic.CompilerServices.Operators, Microsoft.VisualBasic, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a");
+            ParameterExpression legal = Expression.Parameter(typeof(Legal), "l");
+            Expression text = Expression.Property(legal, "Text");
+            BinaryExpression vbCompare = Expression.Equal(
+                Expression.Call(operators.GetMethod("CompareString"), text, Expression.Constant("privacy"), Expression.Constant(false)),
+                Expression.Constant(0));
+            var visitor = ExpressionVisitor_Accessor.AttachShadow(new PrivateObject(MethodCallExpressionTypeFinder_Accessor.ShadowedType.ReferencedType).Target);
+
+            BinaryExpression converted = visitor.ConvertVBStringCompare(vbCompare);
+            Xunit.Assert.Equal(ExpressionType.Equal, converted.NodeType);
+            Xunit.Assert.Same(text, converted.Left);
+            Xunit.Assert.Equal("privacy", ((ConstantExpression)converted.Right).Value);
+
+            BinaryExpression plain = Expression.Equal(text, Expression.Constant("terms"));
+            Xunit.Assert.Same(plain, visitor.ConvertVBStringCompare(plain));
+            var lambda = (LambdaExpression)visitor.Visit(Expression.Lambda<Func<Legal, bool>>(vbCompare, legal));
+            Xunit.Assert.Equal("(l.Text == \"privacy\")", lambda.Body.ToString());
+        }
     }
 }

@@ -13,6 +13,14 @@ namespace LinqToTwitter
     /// </summary>
     public class TwitterContext
     {
+        /// <summary>
+        /// A context whose executor sends its requests through the authorizer.
+        /// </summary>
+        public TwitterContext(ITwitterAuthorizer authorizer)
+            : this(new TwitterExecute(authorizer))
+        {
+        }
+
         public TwitterContext(ITwitterExecute executor)
         {
             TwitterExecutor = executor;
@@ -80,7 +88,9 @@ namespace LinqToTwitter
             Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
             Request request = reqProc.BuildUrl(parameters);
             string results = TwitterExecutor.QueryTwitter(request, reqProc);
-            IQueryable<T> queryableItems = reqProc.ProcessResults(results).AsQueryable();
+            // an asynchronous query hands its results to the executor's callback and returns none here
+            List<T> entities = TwitterExecutor.AsyncCallback == null ? reqProc.ProcessResults(results) : new List<T>();
+            IQueryable<T> queryableItems = entities.AsQueryable();
 
             Expression modifiedTree = new ExpressionTreeModifier<T>(queryableItems).CopyAndModify(expression);
             if (isEnumerable)
