@@ -1,0 +1,21 @@
+namespace LinqToTwitter
+{
+    /// <summary>
+    /// Holds the consumer key and secret of an application and the token and token secret of its user.
+    /// </summary>
+    public interface IOAuthCredentials
+    {
+        string ConsumerKey { get; set; }
+
+        string ConsumerSecret { get; set; }
+
+        /// <summary>The user's access token.</summary>
+        string OAuthToken { get; set; }
+
+        /// <summary>The secret of the user's access token.</summary>
+        string AccessToken { get; set; }
+
+        /// <summary>Takes the values from a string that ToString made.</summary>
+        void Load(string credentialsString);
+    }
+}
