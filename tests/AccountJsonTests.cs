@@ -74,6 +74,50 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
+        public void JsonStatusUserAndPlaceConvertToTheLibrarysEntities()
+        {
+            const string json = "{'id':240558470661799936,'text':'hi @joe','source':'web','created_at':'Tue Aug 28 21:16:23 +0000 2012'," +
+                "'truncated':false,'favorited':true,'retweeted':false,'retweet_count':3,'in_reply_to_status_id':240556426106372096," +
+                "'in_reply_to_user_id':null,'in_reply_to_screen_name':'joe','coordinates':{'type':'Point','coordinates':[-122.40,37.78]}," +
+                "'place':{'name':'Paris','woeid':615702,'parentid':23424819,'country':'France','countryCode':'FR','url':'http://w/615702'," +
+                "'placeType':{'name':'Town','code':7}}," +
+                "'user':{'id':6253282,'screen_name':'api','name':'API','protected':true,'followers_count':1000,'created_at':'Wed May 23 06:01:13 +0000 2007'," +
+                "'status':{'id':17,'text':'older','user':null}}}";
+
+            var status = Json.Status_Accessor.AttachShadow(
+                AccountConverter_Accessor.GetSerializer().Deserialize<Json.Status>(json.Replace('\'', '"')));
+            Assert.Equal(240558470661799936ul, status.id);
+            Assert.Equal(240556426106372096ul, status.in_reply_to_status_id);
+            Assert.Equal(0ul, status.in_reply_to_user_id);
+            Assert.Equal("37.78 -122.4", status.coordinates);
+            Assert.Equal(new DateTime(2012, 8, 28, 21, 16, 23, DateTimeKind.Utc), status.created_at);
+            Assert.True(Json.User_Accessor.AttachShadow(status.user).is_protected);
+
+            var converted = JsonConversions_Accessor.ToStatus((Json.Status)status.Target);
+            Assert.Equal("240558470661799936", converted.StatusID);
+            Assert.Equal("240556426106372096", converted.InReplyToStatusID);
+            Assert.Null(converted.InReplyToUserID);
+            Assert.True(converted.Favorited);
+            Assert.Equal(3, converted.RetweetCount);
+            Assert.Equal("6253282", converted.User.UserID);
+            Assert.Equal("api", converted.User.ScreenName);
+            Assert.True(converted.User.Protected);
+            Assert.Equal(1000, converted.User.FollowersCount);
+            Assert.Equal("older", converted.User.Status.Text);
+            Assert.Null(converted.User.Status.User);
+
+            var place = JsonConversions_Accessor.ToPlace(status.place);
+            Assert.Equal("615702", place.ID);
+            Assert.Equal("Town", place.PlaceType);
+            Assert.Equal("FR", place.CountryCode);
+            var location = JsonConversions_Accessor.ToLocation(status.place);
+            Assert.Equal(615702ul, location.WoeID);
+            Assert.Equal(23424819ul, location.ParentID);
+            Assert.Equal(7, location.PlaceTypeNameCode);
+            Assert.Null(JsonConversions_Accessor.ToUser(null));
+        }
+
+        [Fact]
         public void DictionaryValuesFallBackToDefaultsAndReadTheApiDates()
         {
             var values = Parse("{'created_at':'Wed Aug 27 13:08:45 +0200 2008','bad_date':'yesterday','nothing':null," +

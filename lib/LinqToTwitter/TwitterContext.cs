@@ -47,6 +47,20 @@ namespace LinqToTwitter
         // [H]
 
         // [J]
+        public TwitterQueryable<Account> Account
+        {
+            get { return new TwitterQueryable<Account>(this); }
+        }
+
+        /// <summary>
+        /// Ends the session of the account the executor signs for; the answer holds the request and the server's message.
+        /// </summary>
+        public TwitterHashResponse EndAccountSession()
+        {
+            var reqProc = new AccountRequestProcessor<Account>();
+            string resultsJson = TwitterExecutor.ExecuteTwitter(BaseUrl + "account/end_session.json", new Dictionary<string, string>(), reqProc);
+            return reqProc.ProcessActionResult(resultsJson, AccountAction.EndSession).EndSessionStatus;
+        }
 
         // [T]
 
@@ -122,6 +136,8 @@ namespace LinqToTwitter
                 // [H]
 
                 // [J]
+                case "Account":
+                    return new AccountRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [T]
 

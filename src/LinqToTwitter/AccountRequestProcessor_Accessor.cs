@@ -205,6 +205,21 @@ namespace LinqToTwitter
             args[0] = responseJson;
             return ((Account)(m_privateObject.Invoke("HandleEndSessionResponse", paramTypes, args)));
         }
+        
+        /// <summary>
+        ///ProcessActionResult Test Helper
+        ///</summary>
+        [ShadowingAttribute("ProcessActionResult@2")]
+        public virtual T ProcessActionResult(string responseJson, Enum theAction)
+        {
+            Type[] paramTypes = new Type[2];
+            object[] args = new object[2];
+            paramTypes[0] = typeof(string);
+            paramTypes[1] = typeof(Enum);
+            args[0] = responseJson;
+            args[1] = theAction;
+            return ((T)(m_privateObject.Invoke("ProcessActionResult", paramTypes, args)));
+        }
         #endregion
         
         #region Properties
