@@ -39,6 +39,15 @@ namespace LinqToTwitter
 
         // The queryables, one per entity type, each area in its own block.
         // [S]
+        public TwitterQueryable<Status> Status
+        {
+            get { return new TwitterQueryable<Status>(this); }
+        }
+
+        public TwitterQueryable<RelatedResults> RelatedResults
+        {
+            get { return new TwitterQueryable<RelatedResults>(this); }
+        }
 
         // [U]
 
