@@ -79,5 +79,21 @@ namespace LinqToTwitter.Tests
             var lambda = (LambdaExpression)visitor.Visit(Expression.Lambda<Func<Legal, bool>>(vbCompare, legal));
             Xunit.Assert.Equal("(l.Text == \"privacy\")", lambda.Body.ToString());
         }
+        [Fact]
+        public void ProcessorContractsReachTheProcessorBehindThem()
+        {
+            var processor = new StatusRequestProcessor<Status> { BaseUrl = "http://127.0.0.1:9/1/" };
+            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && s.ScreenName == "JoeMayo";
+
+            var contract = IRequestProcessor_Impl<Status>.AttachShadow(processor);
+            Dictionary<string, string> parameters = contract.GetParameters(where);
+            Xunit.Assert.Equal("User", parameters["Type"]);
+            Xunit.Assert.Equal("JoeMayo", parameters["ScreenName"]);
+            Xunit.Assert.StartsWith("http://127.0.0.1:9/1/statuses/user_timeline.json?", contract.BuildUrl(parameters).FullUrl);
+
+            var action = IRequestProcessorWithAction_Impl<Status>.AttachShadow(processor);
+            Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"JoeMayo\"}}", StatusAction.SingleStatus);
+            Xunit.Assert.Equal("hello", posted.Text);
+        }
     }
 }
