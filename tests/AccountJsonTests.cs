@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Web.Script.Serialization;
 using LinqToTwitter.Json;
 using Xunit;
@@ -13,6 +14,145 @@ namespace LinqToTwitter.Tests
         static IDictionary<string, object> Parse(string json)
         {
             return (IDictionary<string, object>)new JavaScriptSerializer().DeserializeObject(json.Replace('\'', '"'));
+        }
+
+        static TwitterContext SignedContext(ApiServer.ApiServer server, ApiServer.TokenInfo token)
+        {
+            var auth = new SingleUserAuthorizer
+            {
+                Credentials = new SingleUserInMemoryCredentials
+                {
+                    ConsumerKey = server.ConsumerKey,
+                    ConsumerSecret = server.ConsumerSecret,
+                    TwitterAccessToken = token.Token,
+                    TwitterAccessTokenSecret = token.Secret
+                }
+            };
+            auth.Authorize();
+            return new TwitterContext(auth) { BaseUrl = server.Url + "1/" };
+        }
+
+        /// <summary>An account query through the processor's accessor: its where clause, its request, the server's answer parsed.</summary>
+        static Account Query(TwitterContext ctx, AccountType type)
+        {
+            var reqProc = new AccountRequestProcessor<Account> { BaseUrl = ctx.BaseUrl };
+            var shadow = AccountRequestProcessor_Accessor<Account>.AttachShadow(reqProc);
+            Expression<Func<Account, bool>> where = acct => acct.Type == type;
+            Request request = shadow.BuildUrl(shadow.GetParameters(where));
+            return shadow.ProcessResults(ctx.TwitterExecutor.QueryTwitter(request, reqProc)).Single();
+        }
+
+        static void PostStatus(TwitterContext ctx, string text)
+        {
+            ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + "statuses/update.json", new Dictionary<string, string> { { "status", text } },
+                new AccountRequestProcessor<Account>());
+        }
+
+        [Fact]
+        public void VerifyCredentialsGivesTheSignersUserWithItsLatestStatus()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                PostStatus(ctx, "first");
+                PostStatus(ctx, "second");
+                server.AccountSettings("42")["language"] = "fr";
+
+                var acct = Query(ctx, AccountType.VerifyCredentials);
+
+                Assert.Equal("GET /1/account/verify_credentials.json", server.Requests.Last());
+                Assert.Equal(AccountType.VerifyCredentials, acct.Type);
+                Assert.Equal("42", acct.User.UserID);
+                Assert.Equal("joe", acct.User.ScreenName);
+                Assert.Equal("fr", acct.User.Lang);
+                Assert.Equal(2, acct.User.StatusesCount);
+                Assert.Equal("second", acct.User.Status.Text);
+                Assert.Equal("joe", ctx.Account.Where(a => a.Type == AccountType.VerifyCredentials).Single().User.ScreenName);
+            }
+        }
+
+        [Fact]
+        public void RateLimitStatusCountsTheRequestsMadeUntilTheNextHour()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                server.RateLimit = 100;
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                Query(ctx, AccountType.Totals);
+                Query(ctx, AccountType.Settings);
+
+                var limit = Query(ctx, AccountType.RateLimitStatus).RateLimitStatus;
+
+                Assert.Equal("GET /1/account/rate_limit_status.json", server.Requests.Last());
+                Assert.Equal(100, limit.HourlyLimit);
+                Assert.Equal(98, limit.RemainingHits);
+                Assert.InRange(limit.ResetTime, DateTime.UtcNow, DateTime.UtcNow.AddHours(1));
+                Assert.Equal(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(limit.ResetTimeInSeconds), limit.ResetTime);
+            }
+        }
+
+        [Fact]
+        public void TotalsCountTheStatusesTheAccountPosted()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                PostStatus(ctx, "one");
+                PostStatus(SignedContext(server, server.IssueToken(true, "7", "ann")), "not joe's");
+                PostStatus(ctx, "two");
+
+                var acct = Query(ctx, AccountType.Totals);
+
+                Assert.Equal("GET /1/account/totals.json", server.Requests.Last());
+                Assert.Equal(AccountType.Totals, acct.Type);
+                Assert.Equal(2, acct.Totals.Updates);
+            }
+        }
+
+        [Fact]
+        public void SettingsGiveTheKeptSettingsWithSleepHoursOnlyWhileEnabled()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                Assert.Null(Query(ctx, AccountType.Settings).Settings.SleepTime.StartHour);
+                var kept = server.AccountSettings("42");
+                kept["sleep_time"] = new Dictionary<string, object> { { "enabled", true }, { "start_time", 22 }, { "end_time", 7 } };
+                kept["time_zone"] = new Dictionary<string, object> { { "name", "Paris" }, { "tzinfo_name", "Europe/Paris" }, { "utc_offset", 3600 } };
+                kept["geo_enabled"] = true;
+
+                var settings = Query(ctx, AccountType.Settings).Settings;
+
+                Assert.Equal("GET /1/account/settings.json", server.Requests.Last());
+                Assert.True(settings.SleepTime.Enabled);
+                Assert.Equal(22, settings.SleepTime.StartHour);
+                Assert.Equal(7, settings.SleepTime.EndHour);
+                Assert.Equal("Europe/Paris", settings.TimeZone.TzInfoName);
+                Assert.Equal(3600, settings.TimeZone.UtcOffset);
+                Assert.True(settings.GeoEnabled);
+                Assert.Equal(1ul, settings.TrendLocation.WoeID);
+                Assert.Equal("Supername", settings.TrendLocation.PlaceTypeName);
+            }
+        }
+
+        [Fact]
+        public void EndSessionRevokesTheSigningToken()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+
+                var ended = ctx.EndAccountSession();
+
+                Assert.Equal("POST /1/account/end_session.json", server.Requests.Last());
+                Assert.Equal("/1/account/end_session.json", ended.Request);
+                Assert.Equal("Logged out.", ended.Error);
+                var refused = Assert.Throws<TwitterQueryException>(() => Query(ctx, AccountType.VerifyCredentials));
+                Assert.StartsWith("401", refused.HttpError);
+
+                var shadow = AccountRequestProcessor_Accessor<Account>.AttachShadow(new AccountRequestProcessor<Account>());
+                Assert.Equal("x", shadow.ProcessActionResult("{\"request\":\"x\",\"error\":\"y\"}", AccountAction.EndSession).EndSessionStatus.Request);
+            }
         }
 
         [Fact]
@@ -29,10 +169,11 @@ namespace LinqToTwitter.Tests
             Assert.Equal(1331078400ul, trends.as_of);
             var slots = trends.slots.Select(SlottedTrend_Accessor.AttachShadow).ToList();
             Assert.Equal(new[] { "2012-03-06", "2012-03-07" }, slots.Select(slot => slot.time_slot));
-            Assert.Equal(new[] { "#alpha", "beta" }, slots[0].trends.Select(trend => trend.name));
-            Assert.Equal("%23alpha", slots[0].trends[0].query);
-            Assert.Null(slots[0].trends[0].url);
-            Assert.Equal("yes", slots[0].trends[1].promoted_content);
+            var first = slots[0].trends.Select(Trend_Accessor.AttachShadow).ToList();
+            Assert.Equal(new[] { "#alpha", "beta" }, first.Select(trend => trend.name));
+            Assert.Equal("%23alpha", first[0].query);
+            Assert.Null(first[0].url);
+            Assert.Equal("yes", first[1].promoted_content);
 
             var daily = TrendConverter_Accessor.GetSerializer().Deserialize<DailyWeeklyTrends>(
                 "{\"as_of\":\"1331000000\",\"trends\":{\"2012-03-06 10:00\":[{\"name\":\"delta\"}]}}");
