@@ -157,6 +157,35 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
+        public void StatusPostedThroughTheExecutorIsWhatTheHomeTimelineQueryReturns()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var token = server.IssueToken(true, "15411837", "JoeMayo");
+                var authorizer = new SingleUserAuthorizer
+                {
+                    Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
+                };
+                authorizer.Authorize();
+                var executor = new TwitterExecute(authorizer);
+                var context = new TwitterContext(executor) { BaseUrl = server.Url + "1/" };
+                executor.ExecuteTwitter(server.Url + "1/statuses/update.json",
+                    new Dictionary<string, string> { { "status", "Hello @JoeMayo #linq" } }, new StatusRequestProcessor<Status>());
+
+                var home = (from status in context.Status
+                            where status.Type == StatusType.Home && status.Count == 5
+                            select status).ToList();
+
+                var found = home.Single();
+                Assert.Equal("Hello @JoeMayo #linq", found.Text);
+                Assert.Equal("JoeMayo", found.User.ScreenName);
+                Assert.Equal(15411837ul, found.Entities.UserMentions.Single().Id);
+                Assert.Equal(new[] { 15, 20 }, new[] { found.Entities.HashTagMentions[0].Start, found.Entities.HashTagMentions[0].End });
+                Assert.Equal("GET /1/statuses/home_timeline.json", server.Requests.Last());
+            }
+        }
+
+        [Fact]
         public void MentionsWithoutIndicesAreDroppedOnlyWhereAStartIsRequired()
         {
             var entities = XElement.Parse(

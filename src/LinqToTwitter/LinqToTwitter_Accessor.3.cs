@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Xml.Linq;
 using LinqToTwitter;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 
 namespace LinqToTwitter {
