@@ -139,6 +139,10 @@ namespace LinqToTwitter
                     return new UserRequestProcessor<T> { BaseUrl = BaseUrl };
                 case "SocialGraph":
                     return new SocialGraphRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Friendship":
+                    return new FriendshipRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Blocks":
+                    return new BlocksRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [M]
 
