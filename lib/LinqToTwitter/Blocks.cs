@@ -24,5 +24,10 @@ namespace LinqToTwitter
         public User User { get; set; }
 
         public List<User> Users { get; set; }
+
+        /// <summary>
+        /// The API's answer when the user asked about is not blocked.
+        /// </summary>
+        public TwitterHashResponse NoBlock { get; set; }
     }
 }

@@ -50,6 +50,25 @@ namespace LinqToTwitter
         }
 
         // [U]
+        public TwitterQueryable<User> User
+        {
+            get { return new TwitterQueryable<User>(this); }
+        }
+
+        public TwitterQueryable<SocialGraph> SocialGraph
+        {
+            get { return new TwitterQueryable<SocialGraph>(this); }
+        }
+
+        public TwitterQueryable<Friendship> Friendship
+        {
+            get { return new TwitterQueryable<Friendship>(this); }
+        }
+
+        public TwitterQueryable<Blocks> Blocks
+        {
+            get { return new TwitterQueryable<Blocks>(this); }
+        }
 
         // [M]
 

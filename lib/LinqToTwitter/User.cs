@@ -20,6 +20,11 @@ namespace LinqToTwitter
 
         public string ScreenName { get; set; }
 
+        /// <summary>
+        /// Who the user is, as the answer names it (the query fields above keep the query's values).
+        /// </summary>
+        public UserIdentifier Identifier { get; set; }
+
         public int Page { get; set; }
 
         public int PerPage { get; set; }
@@ -129,6 +134,7 @@ namespace LinqToTwitter
                 ID = id,
                 UserID = id,
                 ScreenName = screenName,
+                Identifier = new UserIdentifier { ID = id, UserID = id, ScreenName = screenName },
                 CursorMovement = Cursors.CreateCursors(GrandParentOrNull(user)),
                 Name = (string)user.Element("name"),
                 Location = (string)user.Element("location"),
@@ -162,6 +168,7 @@ namespace LinqToTwitter
                 Following = Flag(user, "following"),
                 FollowRequestSent = Flag(user, "follow_request_sent"),
                 StatusesCount = Number(user, "statuses_count"),
+                Status = Status.CreateStatus(user.Element("status")),
                 Lang = (string)user.Element("lang"),
                 ListedCount = Number(user, "listed_count"),
                 ShowAllInlineMedia = Flag(user, "show_all_inline_media")

@@ -1,4 +1,4 @@
-// Part of the web API stand-in (see ApiServer.cs): the friendship, block and social graph endpoints. Its users
+// Part of the web API stand-in (see ApiServer.cs): the user, friendship, block and social graph endpoints. Its users
 // are the holders of the access tokens the server issued; the friendships (with their retweet and device
 // settings) and the blocks that earlier requests made are kept here, and every answer is computed from them.
 using System;
@@ -56,6 +56,14 @@ namespace ApiServer
         }
 
         ApiResponse SocialNoUser(ApiRequest r) { return ApiResponse.Error(404, r.Path, "User not found."); }
+
+        [Route("GET", "/1/users/show.xml")]
+        [Route("GET", "/1/users/show/{id}.xml")]
+        ApiResponse UserShow(ApiRequest r)
+        {
+            var user = SocialFind(r, "");
+            return user == null ? SocialNoUser(r) : ApiResponse.Xml(SocialUserXml(user, r.Token));
+        }
 
         [Route("POST", "/1/friendships/create.xml")]
         [Route("POST", "/1/friendships/create/{id}.xml")]
