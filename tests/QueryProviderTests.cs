@@ -95,5 +95,72 @@ namespace LinqToTwitter.Tests
             Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"JoeMayo\"}}", StatusAction.SingleStatus);
             Xunit.Assert.Equal("hello", posted.Text);
         }
+        static TwitterContext SignedContext(ApiServer.ApiServer server, string userId, string screenName)
+        {
+            ApiServer.TokenInfo token = server.IssueToken(true, userId, screenName);
+            var authorizer = new SingleUserAuthorizer
+            {
+                Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
+            };
+            authorizer.Authorize();
+            return new TwitterContext(authorizer) { BaseUrl = server.Url + "1/" };
+        }
+
+        static void Post(TwitterContext ctx, string text)
+        {
+            ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + "statuses/update.json", new Dictionary<string, string> { { "status", text } }, new StatusRequestProcessor<Status>());
+        }
+
+        [Fact]
+        public void ALinqQueryOnTheContextRunsThroughItsProcessorAgainstTheStandIn()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                TwitterContext ctx = SignedContext(server, "15411837", "JoeMayo");
+                Post(ctx, "first");
+                Post(SignedContext(server, "16761255", "LinqToTweetUser"), "not Joe's");
+                Post(ctx, "second");
+
+                IQueryable<string> query = from status in ctx.Status
+                                           where status.Type == StatusType.User && status.ScreenName == "JoeMayo"
+                                           select status.Text;
+                var provider = TwitterQueryProvider_Accessor.AttachShadow(query.Provider);
+                Xunit.Assert.Same(ctx, provider.Context);
+
+                Xunit.Assert.Equal(new[] { "second", "first" }, provider.Execute<IEnumerable<string>>(query.Expression).ToArray());
+                Xunit.Assert.Equal(ctx.BaseUrl + "statuses/user_timeline.json?screen_name=JoeMayo", ctx.TwitterExecutor.LastUrl);
+                Xunit.Assert.Equal("second", query.First());
+                Xunit.Assert.Equal(new[] { "second", "first" }, provider.CreateQuery(query.Expression).Cast<string>().ToArray());
+            }
+        }
+
+        [Fact]
+        public void AnAsyncQueryHandsItsEntitiesToTheCallback()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                TwitterContext ctx = SignedContext(server, "15411837", "JoeMayo");
+                Post(ctx, "hello");
+                var done = new System.Threading.ManualResetEvent(false);
+                List<Status> received = null;
+
+                IQueryable<Status> query = TwitterExtensions_Accessor.AsyncCallback(
+                    ctx.Status.Where(status => status.Type == StatusType.Home),
+                    statuses => { received = statuses.ToList(); done.Set(); });
+
+                Xunit.Assert.Empty(query.ToList());
+                Xunit.Assert.True(done.WaitOne(10000));
+                Xunit.Assert.Equal("hello", received.Single().Text);
+            }
+        }
+        [Fact]
+        public void TypeHelpersTellSequencesFromSingleValues()
+        {
+            Xunit.Assert.Equal(typeof(Status), TypeSystem_Accessor.GetElementType(typeof(IOrderedQueryable<Status>)));
+            Xunit.Assert.Equal(typeof(Status), TypeSystem_Accessor.GetElementType(typeof(Status[])));
+            Xunit.Assert.Equal(typeof(Status), TypeSystem_Accessor.GetElementType(typeof(Status)));
+            Xunit.Assert.Null(TypeSystem_Accessor.FindIEnumerable(typeof(string)));
+            Xunit.Assert.Equal(new[] { "one" }, LinqExtensions_Accessor.ToEnumerable("one"));
+        }
     }
 }

@@ -6,13 +6,15 @@ using System.Reflection;
 namespace LinqToTwitter
 {
     /// <summary>
-    /// Builds the queryables of a query and runs a query through its context.
+    /// Builds the queryables of a query and runs a query through its context. The non-generic members are
+    /// explicit, as in TwitterQueryable, so a look-up by name and parameter types finds one CreateQuery and
+    /// one Execute.
     /// </summary>
     public class TwitterQueryProvider : IQueryProvider
     {
         public TwitterContext Context { get; set; }
 
-        public IQueryable CreateQuery(Expression expression)
+        IQueryable IQueryProvider.CreateQuery(Expression expression)
         {
             Type elementType = TypeSystem.GetElementType(expression.Type);
             try
@@ -31,7 +33,7 @@ namespace LinqToTwitter
             return new TwitterQueryable<TResult>(this, expression);
         }
 
-        public object Execute(Expression expression)
+        object IQueryProvider.Execute(Expression expression)
         {
             return Context.Execute(expression, TypeSystem.FindIEnumerable(expression.Type) != null);
         }

@@ -50,11 +50,11 @@ namespace LinqToTwitter
             }
 
             object[] args = new object[] { argument };
-            // The closed generic is built from T as given, while paramTypes uses the mapped target
-            // type.
+            // The closed generic is built from T as given; InvokeStatic cannot find a generic
+            // method by closed parameter types, so the definition is closed here.
             Type[] typeArguments = new Type[] { typeof(T) };
 
-            object result = m_privateType.InvokeStatic("ToEnumerable", paramTypes, args, typeArguments);
+            object result = m_privateType.ReferencedType.GetMethod("ToEnumerable").MakeGenericMethod(typeArguments).Invoke(null, args);
 
             Type returnType = typeof(IEnumerable<T>);
             // A generic IEnumerable type is an interface and is never a subclass of BaseShadow, so

@@ -130,7 +130,7 @@ namespace LinqToTwitter
             // bind the open generic definition.
             Type[] typeArgs = new Type[1];
             typeArgs[0] = typeof(T);
-            object returnValue = m_privateType.InvokeStatic("AsyncCallback", paramTypes, args, typeArgs);
+            object returnValue = m_privateType.ReferencedType.GetMethod("AsyncCallback").MakeGenericMethod(typeArgs).Invoke(null, args);
             Type expectedReturnType = typeof(System.Linq.IQueryable<T>);
             // IQueryable of T is an interface and never a BaseShadow subclass, so the query is
             // passed back without wrapping.

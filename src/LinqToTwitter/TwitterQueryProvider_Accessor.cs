@@ -47,8 +47,8 @@ namespace LinqToTwitter
             System.Type[] paramTypes = new System.Type[] {typeof (System.Linq.Expressions.Expression)};
             object[] paramValues = new object[] {expression};
             // Explicit parameter types pick the overload taking one Expression even for a null
-            // argument.
-            return (System.Linq.IQueryable) m_privateObject.Invoke(@"CreateQuery", paramTypes, paramValues);
+            // argument; the target implements it explicitly, under the interface-qualified name.
+            return (System.Linq.IQueryable) m_privateObject.Invoke(@"System.Linq.IQueryProvider.CreateQuery", paramTypes, paramValues);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace LinqToTwitter
         {
             System.Type[] paramTypes = new System.Type[] {typeof (System.Linq.Expressions.Expression)};
             object[] paramValues = new object[] {expression};
-            return m_privateObject.Invoke(@"Execute", paramTypes, paramValues);
+            return m_privateObject.Invoke(@"System.Linq.IQueryProvider.Execute", paramTypes, paramValues);
         }
 
         /// <summary>
