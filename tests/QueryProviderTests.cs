@@ -124,11 +124,14 @@ namespace LinqToTwitter.Tests
                 IQueryable<string> query = from status in ctx.Status
                                            where status.Type == StatusType.User && status.ScreenName == "JoeMayo"
                                            select status.Text;
-                var provider = TwitterQueryProvider_Accessor.AttachShadow(query.Provider);
+                var queryable = TwitterQueryable_Accessor<string>.AttachShadow(query);
+                Xunit.Assert.Equal(typeof(string), queryable.ElementType);
+                var provider = TwitterQueryProvider_Accessor.AttachShadow(queryable.Provider);
                 Xunit.Assert.Same(ctx, provider.Context);
 
-                Xunit.Assert.Equal(new[] { "second", "first" }, provider.Execute<IEnumerable<string>>(query.Expression).ToArray());
+                Xunit.Assert.Equal(new[] { "second", "first" }, provider.Execute<IEnumerable<string>>(queryable.Expression).ToArray());
                 Xunit.Assert.Equal(ctx.BaseUrl + "statuses/user_timeline.json?screen_name=JoeMayo", ctx.TwitterExecutor.LastUrl);
+                Xunit.Assert.Equal(new[] { "second", "first" }, queryable.ToArray());
                 Xunit.Assert.Equal("second", query.First());
                 Xunit.Assert.Equal(new[] { "second", "first" }, provider.CreateQuery(query.Expression).Cast<string>().ToArray());
             }
@@ -161,6 +164,23 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal(typeof(Status), TypeSystem_Accessor.GetElementType(typeof(Status)));
             Xunit.Assert.Null(TypeSystem_Accessor.FindIEnumerable(typeof(string)));
             Xunit.Assert.Equal(new[] { "one" }, LinqExtensions_Accessor.ToEnumerable("one"));
+        }
+        [Fact]
+        public void ExpressionHelpersReadAWhereClausesComparisons()
+        {
+            string screenName = "Joe";
+            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && screenName + "Mayo" == s.ScreenName;
+            var both = (BinaryExpression)where.Body;
+
+            Xunit.Assert.True(ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(both.Left, typeof(Status), "Type"));
+            Xunit.Assert.False(ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(both.Left, typeof(Status), "ScreenName"));
+            Xunit.Assert.False(ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(both, typeof(Status), "Type"));
+            Xunit.Assert.True(ExpressionTreeHelpers_Accessor.IsSpecificMemberExpression(((BinaryExpression)both.Right).Right, typeof(Status), "ScreenName"));
+            Xunit.Assert.Equal("User", ExpressionTreeHelpers_Accessor.GetValueFromEqualsExpression((BinaryExpression)both.Left, typeof(Status), "Type"));
+            Xunit.Assert.Equal("JoeMayo", ExpressionTreeHelpers_Accessor.GetValueFromEqualsExpression((BinaryExpression)both.Right, typeof(Status), "ScreenName"));
+
+            Expression<Func<Status, bool>> selfCompare = s => s.ScreenName == s.ScreenName;
+            Xunit.Assert.Throws<InvalidQueryException>(() => ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(selfCompare.Body, typeof(Status), "ScreenName"));
         }
     }
 }
