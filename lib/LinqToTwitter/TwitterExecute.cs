@@ -256,15 +256,54 @@ namespace LinqToTwitter
             LastUrl = url;
             WriteLog(url + "?" + string.Join("&", postData.Select(pair => pair.Key + "=" + pair.Value)), "ExecuteTwitter");
 
-            SetAuthorizerSettings();
-            try
+            return RunPost(() =>
             {
-                return ReadResponse(AuthorizedClient.Post(new Request(url), postData));
-            }
-            catch (WebException wex)
+                SetAuthorizerSettings();
+                try
+                {
+                    return ReadResponse(AuthorizedClient.Post(new Request(url), postData));
+                }
+                catch (WebException wex)
+                {
+                    throw CreateTwitterQueryException(wex);
+                }
+            }, reqProc);
+        }
+
+        /// <summary>
+        /// Runs a post and returns its answer; with an AsyncCallback the post runs in the background, the callback
+        /// receives a TwitterAsyncResponse holding the entity processed from the answer or the error, and the
+        /// return is empty.
+        /// </summary>
+        string RunPost<T>(Func<string> post, IRequestProcessor<T> reqProc)
+        {
+            Delegate callback = AsyncCallback;
+            if (callback == null)
+                return post();
+
+            ThreadPool.QueueUserWorkItem(_ =>
             {
-                throw CreateTwitterQueryException(wex);
-            }
+                var response = new TwitterAsyncResponse<T>();
+                try
+                {
+                    response.State = reqProc.ProcessResults(post()).FirstOrDefault();
+                    response.Status = TwitterErrorStatus.Success;
+                }
+                catch (TwitterQueryException tqe)
+                {
+                    response.Status = TwitterErrorStatus.TwitterApiError;
+                    response.Message = tqe.Message;
+                    response.Error = tqe;
+                }
+                catch (Exception ex)
+                {
+                    response.Status = TwitterErrorStatus.RequestProcessingException;
+                    response.Message = ex.Message;
+                    response.Error = ex;
+                }
+                callback.DynamicInvoke(response);
+            });
+            return string.Empty;
         }
 
         /// <summary>
@@ -286,7 +325,7 @@ namespace LinqToTwitter
             {
                 Tuple.Create("image", fileName, "image/" + imageType, image)
             };
-            return PostMultipart(url, postData, files, "PostTwitterImage");
+            return PostMultipart(url, postData, files, reqProc, "PostTwitterImage");
         }
 
         /// <summary>
@@ -297,14 +336,14 @@ namespace LinqToTwitter
             List<Tuple<string, string, string, byte[]>> files = mediaItems
                 .Select(media => Tuple.Create("media[]", media.FileName, "image/" + media.ContentType.ToString().ToLowerInvariant(), media.Data))
                 .ToList();
-            return PostMultipart(url, postData, files, "PostMedia");
+            return PostMultipart(url, postData, files, reqProc, "PostMedia");
         }
 
         /// <summary>
         /// Sends a signed multipart/form-data POST of the post data and the files (field name, file name,
         /// content type, bytes), raising UploadProgressChanged as the body is written.
         /// </summary>
-        string PostMultipart(string url, IDictionary<string, string> postData, List<Tuple<string, string, string, byte[]>> files, string currentMethod)
+        string PostMultipart<T>(string url, IDictionary<string, string> postData, List<Tuple<string, string, string, byte[]>> files, IRequestProcessor<T> reqProc, string currentMethod)
         {
             LastUrl = url;
             WriteLog(url + " (" + string.Join(", ", files.Select(file => file.Item1 + "=" + file.Item2)) + ")", currentMethod);
@@ -332,29 +371,32 @@ namespace LinqToTwitter
                 body = memory.ToArray();
             }
 
-            SetAuthorizerSettings();
-            try
+            return RunPost(() =>
             {
-                HttpWebRequest req = AuthorizedClient.PostRequest(new Request(url), postData);
-                req.ContentType = "multipart/form-data; boundary=" + boundary;
-                req.ContentLength = body.Length;
-                req.AllowWriteStreamBuffering = false;
-                using (Stream stream = req.GetRequestStream())
+                SetAuthorizerSettings();
+                try
                 {
-                    const int chunk = 4096;
-                    for (int offset = 0; offset < body.Length; offset += chunk)
+                    HttpWebRequest req = AuthorizedClient.PostAsync(new Request(url), postData);
+                    req.ContentType = "multipart/form-data; boundary=" + boundary;
+                    req.ContentLength = body.Length;
+                    req.AllowWriteStreamBuffering = false;
+                    using (Stream stream = req.GetRequestStream())
                     {
-                        int count = Math.Min(chunk, body.Length - offset);
-                        stream.Write(body, offset, count);
-                        OnUploadProgressChanged((int)((offset + count) * 100L / body.Length));
+                        const int chunk = 4096;
+                        for (int offset = 0; offset < body.Length; offset += chunk)
+                        {
+                            int count = Math.Min(chunk, body.Length - offset);
+                            stream.Write(body, offset, count);
+                            OnUploadProgressChanged((int)((offset + count) * 100L / body.Length));
+                        }
                     }
+                    return ReadResponse(req.GetResponse());
                 }
-                return ReadResponse(req.GetResponse());
-            }
-            catch (WebException wex)
-            {
-                throw CreateTwitterQueryException(wex);
-            }
+                catch (WebException wex)
+                {
+                    throw CreateTwitterQueryException(wex);
+                }
+            }, reqProc);
         }
 
         /// <summary>
@@ -419,6 +461,11 @@ namespace LinqToTwitter
             {
                 if (!CloseStream)
                     WriteLog(req.RequestUri + " failed: " + CreateTwitterQueryException(wex).Message, "ExecuteTwitterStream");
+            }
+            catch (IOException ex)
+            {
+                if (!CloseStream)
+                    WriteLog(req.RequestUri + " failed: " + ex.Message, "ExecuteTwitterStream");
             }
             finally
             {
