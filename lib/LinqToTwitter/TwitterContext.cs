@@ -91,6 +91,19 @@ namespace LinqToTwitter
         }
 
         // [T]
+        public string UserStreamUrl { get; set; } = "https://userstream.twitter.com/2/";
+
+        public string SiteStreamUrl { get; set; } = "https://sitestream.twitter.com/2b/";
+
+        public TwitterQueryable<Streaming> Streaming
+        {
+            get { return new TwitterQueryable<Streaming>(this); }
+        }
+
+        public TwitterQueryable<UserStream> UserStream
+        {
+            get { return new TwitterQueryable<UserStream>(this); }
+        }
 
         /// <summary>
         /// Runs a query: the entity type it starts from chooses the request processor.
@@ -129,7 +142,10 @@ namespace LinqToTwitter
             IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(typeof(T).Name);
             Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
             Request request = reqProc.BuildUrl(parameters);
-            string results = TwitterExecutor.QueryTwitter(request, reqProc);
+            // [T] a stream's request goes to the executor's stream, whose messages reach the streaming callback
+            string results = reqProc is StreamingRequestProcessor<T> || reqProc is UserStreamRequestProcessor<T>
+                ? TwitterExecutor.QueryTwitterStream(request)
+                : TwitterExecutor.QueryTwitter(request, reqProc);
             // an asynchronous query hands its results to the executor's callback and returns none here
             List<T> entities = TwitterExecutor.AsyncCallback == null ? reqProc.ProcessResults(results) : new List<T>();
             IQueryable<T> queryableItems = entities.AsQueryable();
@@ -172,6 +188,10 @@ namespace LinqToTwitter
                     return new AccountRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [T]
+                case "Streaming":
+                    return new StreamingRequestProcessor<T> { BaseUrl = StreamingUrl, TwitterExecutor = TwitterExecutor };
+                case "UserStream":
+                    return new UserStreamRequestProcessor<T> { UserStreamUrl = UserStreamUrl, SiteStreamUrl = SiteStreamUrl, TwitterExecutor = TwitterExecutor };
 
                 default:
                     throw new ArgumentException("Type, " + requestType + " isn't a supported entity type.", "requestType");
