@@ -71,6 +71,25 @@ namespace LinqToTwitter
         }
 
         // [M]
+        public TwitterQueryable<DirectMessage> DirectMessage
+        {
+            get { return new TwitterQueryable<DirectMessage>(this); }
+        }
+
+        public TwitterQueryable<Favorites> Favorites
+        {
+            get { return new TwitterQueryable<Favorites>(this); }
+        }
+
+        public TwitterQueryable<List> List
+        {
+            get { return new TwitterQueryable<List>(this); }
+        }
+
+        public TwitterQueryable<SavedSearch> SavedSearch
+        {
+            get { return new TwitterQueryable<SavedSearch>(this); }
+        }
 
         // [H]
 
@@ -180,6 +199,14 @@ namespace LinqToTwitter
                     return new BlocksRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [M]
+                case "DirectMessage":
+                    return new DirectMessageRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Favorites":
+                    return new FavoritesRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "List":
+                    return new ListRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "SavedSearch":
+                    return new SavedSearchRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [H]
 

@@ -574,6 +574,13 @@ namespace LinqToTwitter {
             return ((System.Collections.Generic.List<T>)(obj));
         }
 
+        [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ProcessActionResult@2")]
+        public virtual T ProcessActionResult(string twitterResponse, global::System.Enum theAction) {
+            global::System.Type[] argumentTypes = new global::System.Type[] { typeof(string), typeof(global::System.Enum) };
+            object[] arguments = new object[] { twitterResponse, theAction };
+            return ((T)(m_privateObject.Invoke("ProcessActionResult", argumentTypes, arguments)));
+        }
+
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("BaseUrl")]
         public virtual string BaseUrl {
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_BaseUrl@0")]

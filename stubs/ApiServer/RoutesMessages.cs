@@ -1,0 +1,252 @@
+// Part of the web API stand-in (see ApiServer.cs): the direct message, favorites, list and saved search destroy endpoints.
+// Its users are the holders of the access tokens the server issued. The messages sent, the favorites marked on the
+// statuses that RoutesStatus.cs keeps, the lists with their members and subscribers that earlier requests made are
+// kept here (the saved searches are RoutesExecute.cs's), and every answer is computed from them.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Security;
+using System.Text.RegularExpressions;
+using System.Web.Script.Serialization;
+
+namespace ApiServer
+{
+    public partial class ApiServer
+    {
+        class MessagesList
+        {
+            public ulong Id;
+            public string Name, Slug, Mode, Description, OwnerId, CreatedAt;
+            public readonly HashSet<string> Members = new HashSet<string>(), Subscribers = new HashSet<string>();
+        }
+
+        readonly List<Dictionary<string, string>> directMessages = new List<Dictionary<string, string>>();
+        readonly HashSet<Tuple<string, string>> favorites = new HashSet<Tuple<string, string>>();
+        readonly List<MessagesList> lists = new List<MessagesList>();
+        ulong lastMessagesId = 5000;
+
+        static string MessagesNow()
+        {
+            return DateTime.UtcNow.ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The user (an access token's holder) with this ID or screen name, or null.</summary>
+        TokenInfo MessagesUser(string idOrName)
+        {
+            lock (sync)
+                return tokens.Values.FirstOrDefault(t => t.IsAccess && idOrName != null &&
+                    (t.UserId == idOrName || string.Equals(t.ScreenName, idOrName, StringComparison.OrdinalIgnoreCase)));
+        }
+
+        string MessagesUserXml(string element, string userId)
+        {
+            var user = MessagesUser(userId);
+            return "<" + element + "><id>" + user.UserId + "</id><name>" + SecurityElement.Escape(user.ScreenName) + "</name><screen_name>" +
+                   SecurityElement.Escape(user.ScreenName) + "</screen_name></" + element + ">";
+        }
+
+        // direct messages
+
+        string DirectMessageXml(Dictionary<string, string> m)
+        {
+            return "<direct_message><id>" + m["id"] + "</id><sender_id>" + m["sender_id"] + "</sender_id><text>" + SecurityElement.Escape(m["text"]) +
+                   "</text><recipient_id>" + m["recipient_id"] + "</recipient_id><created_at>" + m["created_at"] + "</created_at><sender_screen_name>" +
+                   MessagesUser(m["sender_id"]).ScreenName + "</sender_screen_name><recipient_screen_name>" + MessagesUser(m["recipient_id"]).ScreenName +
+                   "</recipient_screen_name>" + MessagesUserXml("sender", m["sender_id"]) + MessagesUserXml("recipient", m["recipient_id"]) + "</direct_message>";
+        }
+
+        [Route("POST", "/1/direct_messages/new.xml")]
+        ApiResponse DirectMessageNew(ApiRequest r)
+        {
+            var recipient = MessagesUser(r["user"]);
+            if (recipient == null) return ApiResponse.Error(404, r.Path, "User not found.");
+            string text = r["text"];
+            if (string.IsNullOrEmpty(text)) return ApiResponse.Error(403, r.Path, "Missing required parameter: text.");
+            if (r["wrap_links"] == "true")
+                text = Regex.Replace(text, @"https?://\S+", m => "http://t.co/" + ((uint)m.Value.GetHashCode()).ToString("x"));
+            var message = new Dictionary<string, string>
+            {
+                { "sender_id", r.Token.UserId }, { "recipient_id", recipient.UserId }, { "text", text }, { "created_at", MessagesNow() }
+            };
+            lock (directMessages)
+            {
+                message["id"] = (++lastMessagesId).ToString(CultureInfo.InvariantCulture);
+                directMessages.Add(message);
+            }
+            return ApiResponse.Xml(DirectMessageXml(message));
+        }
+
+        [Route("POST", "/1/direct_messages/destroy/{id}.xml")]
+        ApiResponse DirectMessageDestroy(ApiRequest r)
+        {
+            Dictionary<string, string> message;
+            lock (directMessages)
+            {
+                message = directMessages.FirstOrDefault(m => m["id"] == r["id"] && (m["sender_id"] == r.Token.UserId || m["recipient_id"] == r.Token.UserId));
+                directMessages.Remove(message);
+            }
+            return message == null ? ApiResponse.Error(404, r.Path, "No direct message with that ID found.") : ApiResponse.Xml(DirectMessageXml(message));
+        }
+
+        // favorites
+
+        /// <summary>A copy of a kept status, marked favorited as the requester sees it.</summary>
+        Dictionary<string, object> FavoriteStatus(Dictionary<string, object> status, string viewerId)
+        {
+            var copy = new Dictionary<string, object>(status);
+            lock (favorites) copy["favorited"] = favorites.Contains(Tuple.Create(viewerId, status["id"].ToString()));
+            return copy;
+        }
+
+        [Route("GET", "/1/favorites.json")]
+        [Route("GET", "/1/favorites/{id}.json")]
+        ApiResponse FavoritesList(ApiRequest r)
+        {
+            var user = r["id"] == null ? r.Token : MessagesUser(r["id"]);
+            if (user == null) return ApiResponse.Error(404, r.Path, "User not found.");
+            int page = r["page"] == null ? 1 : int.Parse(r["page"], CultureInfo.InvariantCulture);
+            List<Dictionary<string, object>> found;
+            lock (statuses)
+                lock (favorites)
+                    found = statuses.Where(s => favorites.Contains(Tuple.Create(user.UserId, s["id"].ToString()))).Skip((page - 1) * 20).Take(20).ToList();
+            return ApiResponse.Json(new JavaScriptSerializer().Serialize(found.Select(s => FavoriteStatus(s, r.Token.UserId)).ToList()));
+        }
+
+        [Route("POST", "/1/favorites/create/{id}.json")]
+        ApiResponse FavoritesCreate(ApiRequest r) { return FavoritesMark(r, true); }
+
+        [Route("POST", "/1/favorites/destroy/{id}.json")]
+        ApiResponse FavoritesDestroy(ApiRequest r) { return FavoritesMark(r, false); }
+
+        ApiResponse FavoritesMark(ApiRequest r, bool mark)
+        {
+            Dictionary<string, object> status;
+            lock (statuses) status = statuses.FirstOrDefault(s => s["id"].ToString() == r["id"]);
+            if (status == null) return ApiResponse.Error(404, r.Path, "No status found with that ID.");
+            var favorite = Tuple.Create(r.Token.UserId, r["id"]);
+            lock (favorites)
+                if (mark ? !favorites.Add(favorite) : !favorites.Remove(favorite))
+                    return ApiResponse.Error(403, r.Path, mark ? "You have already favorited this status." : "You have not favorited this status.");
+            return ApiResponse.Json(new JavaScriptSerializer().Serialize(FavoriteStatus(status, r.Token.UserId)));
+        }
+
+        // lists
+
+        string ListXml(MessagesList list, string viewerId)
+        {
+            string owner = MessagesUser(list.OwnerId).ScreenName;
+            lock (lists)
+                return "<list><id>" + list.Id + "</id><name>" + SecurityElement.Escape(list.Name) + "</name><full_name>@" + owner + "/" + list.Slug +
+                       "</full_name><slug>" + list.Slug + "</slug><description>" + SecurityElement.Escape(list.Description) + "</description><subscriber_count>" +
+                       list.Subscribers.Count + "</subscriber_count><member_count>" + list.Members.Count + "</member_count><uri>/" + owner + "/" + list.Slug +
+                       "</uri><following>" + (list.Subscribers.Contains(viewerId) ? "true" : "false") + "</following><mode>" + list.Mode + "</mode><created_at>" +
+                       list.CreatedAt + "</created_at>" + MessagesUserXml("user", list.OwnerId) + "</list>";
+        }
+
+        /// <summary>The list a request names by list_id, or by slug with owner_id or owner_screen_name.</summary>
+        MessagesList ListFind(ApiRequest r)
+        {
+            var owner = MessagesUser(r["owner_id"] ?? r["owner_screen_name"]);
+            lock (lists)
+                return lists.FirstOrDefault(l => r["list_id"] != null
+                    ? l.Id.ToString(CultureInfo.InvariantCulture) == r["list_id"]
+                    : owner != null && l.OwnerId == owner.UserId && l.Slug == r["slug"]);
+        }
+
+        /// <summary>Runs change on the list the request names when the requester may (owner only, unless anyone may).</summary>
+        ApiResponse ListChange(ApiRequest r, bool ownerOnly, Func<MessagesList, ApiResponse> change)
+        {
+            var list = ListFind(r);
+            if (list == null) return ApiResponse.Error(404, r.Path, "The specified list was not found.");
+            if (ownerOnly && list.OwnerId != r.Token.UserId) return ApiResponse.Error(403, r.Path, "You do not own this list.");
+            return change(list) ?? ApiResponse.Xml(ListXml(list, r.Token.UserId));
+        }
+
+        [Route("POST", "/1/lists/create.xml")]
+        ApiResponse ListCreate(ApiRequest r)
+        {
+            if (string.IsNullOrEmpty(r["name"])) return ApiResponse.Error(403, r.Path, "Missing required parameter: name.");
+            var list = new MessagesList
+            {
+                Name = r["name"], Slug = Regex.Replace(r["name"].ToLowerInvariant(), "[^a-z0-9]+", "-"), Mode = r["mode"] ?? "public",
+                Description = r["description"] ?? "", OwnerId = r.Token.UserId, CreatedAt = MessagesNow()
+            };
+            lock (lists)
+            {
+                if (lists.Any(l => l.OwnerId == list.OwnerId && l.Slug == list.Slug))
+                    return ApiResponse.Error(403, r.Path, "You already have a list with that name.");
+                list.Id = ++lastMessagesId;
+                lists.Add(list);
+            }
+            return ApiResponse.Xml(ListXml(list, r.Token.UserId));
+        }
+
+        [Route("POST", "/1/lists/update.xml")]
+        ApiResponse ListUpdate(ApiRequest r)
+        {
+            return ListChange(r, true, list =>
+            {
+                lock (lists)
+                {
+                    list.Mode = r["mode"] ?? list.Mode;
+                    list.Description = r["description"] ?? list.Description;
+                }
+                return null;
+            });
+        }
+
+        [Route("POST", "/1/lists/destroy.xml")]
+        ApiResponse ListDestroy(ApiRequest r)
+        {
+            return ListChange(r, true, list =>
+            {
+                lock (lists) lists.Remove(list);
+                return null;
+            });
+        }
+
+        [Route("POST", "/1/lists/members/create.xml")]
+        [Route("POST", "/1/lists/members/create_all.xml")]
+        [Route("POST", "/1/lists/members/destroy.xml")]
+        ApiResponse ListMembers(ApiRequest r)
+        {
+            var names = (r["user_id"] ?? r["screen_name"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var users = names.Select(MessagesUser).ToList();
+            if (users.Count == 0 || users.Contains(null)) return ApiResponse.Error(404, r.Path, "User not found.");
+            return ListChange(r, true, list =>
+            {
+                lock (lists)
+                    foreach (var user in users)
+                        if (r.Path.EndsWith("/destroy.xml")) list.Members.Remove(user.UserId); else list.Members.Add(user.UserId);
+                return null;
+            });
+        }
+
+        [Route("POST", "/1/lists/subscribers/create.xml")]
+        [Route("POST", "/1/lists/subscribers/destroy.xml")]
+        ApiResponse ListSubscribers(ApiRequest r)
+        {
+            return ListChange(r, false, list =>
+            {
+                lock (lists)
+                    if (r.Path.EndsWith("/create.xml")) list.Subscribers.Add(r.Token.UserId); else list.Subscribers.Remove(r.Token.UserId);
+                return null;
+            });
+        }
+
+        // saved searches (RoutesExecute.cs keeps them and answers create)
+
+        [Route("POST", "/1/saved_searches/destroy/{id}.xml")]
+        ApiResponse SavedSearchDestroy(ApiRequest r)
+        {
+            Tuple<string, int, string, DateTime> search;
+            lock (sync)
+            {
+                search = savedSearches.FirstOrDefault(s => s.Item2.ToString(CultureInfo.InvariantCulture) == r["id"] && s.Item1 == r.Token.UserId);
+                savedSearches.Remove(search);
+            }
+            return search == null ? ApiResponse.Error(404, r.Path, "No saved search with that ID.") : ApiResponse.Xml(SavedSearchXml(search));
+        }
+    }
+}
