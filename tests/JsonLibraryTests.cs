@@ -44,6 +44,30 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
+        public void WriterWritesPrettyPrintedAndValidated()
+        {
+            var writer = JsonWriter_Accessor.AttachShadow(new JsonWriter());
+            writer.PrettyPrint = true;
+            writer.IndentValue = 2;
+            writer.WriteObjectStart();
+            writer.WritePropertyName("a");
+            writer.WriteArrayStart();
+            writer.Write(1L);
+            writer.Write("x\n\u0001");
+            writer.Write(true);
+            writer.WriteArrayEnd();
+            writer.WriteObjectEnd();
+            Xunit.Assert.Equal("\n{\n  \"a\" : [\n    1,\n    \"x\\n\\u0001\",\n    true\n  ]\n}", writer.ToString().Replace(Environment.NewLine, "\n"));
+            Xunit.Assert.True(writer.has_reached_end);
+
+            writer.Reset();
+            writer.WriteObjectStart();
+            writer.DoValidation(Condition_Accessor.Property);
+            Xunit.Assert.True(writer.context.InObject);
+            Xunit.Assert.Equal("Can't add a value here", Xunit.Assert.Throws<JsonException>(() => writer.DoValidation(Condition_Accessor.Value)).Message);
+        }
+
+        [Fact]
         public void MapperMapsJsonToObjectsAndBack()
         {
             JsonData data = JsonMapper_Accessor.ToObject("{\"X\": 3, \"Name\": \"p\", \"L\": [1, 2]}");
