@@ -1,6 +1,7 @@
 // Part of the web API stand-in (see ApiServer.cs): the endpoints that the executor's requests reach first. Saved
 // searches are kept per user (what create stores is what the list then returns, counted against the user's rate
-// limit); a profile image upload keeps the file it received; the filter stream writes one message per line for
+// limit); a profile image upload keeps the file it received, a status posted with a picture joins the statuses of
+// RoutesStatus.cs with the picture as its media; the filter stream writes one message per line for
 // the terms it tracks until the client closes it.
 using System;
 using System.Collections.Generic;
@@ -20,6 +21,9 @@ namespace ApiServer
 
         /// <summary>Profile images received, by user ID: the file name and its bytes.</summary>
         public Dictionary<string, Tuple<string, byte[]>> ProfileImages { get; } = new Dictionary<string, Tuple<string, byte[]>>();
+
+        /// <summary>Pictures posted with statuses, by media URL.</summary>
+        public Dictionary<string, byte[]> MediaFiles { get; } = new Dictionary<string, byte[]>();
 
         readonly List<Tuple<string, int, string, DateTime>> savedSearches = new List<Tuple<string, int, string, DateTime>>();
         readonly Dictionary<string, int> rateLimitHits = new Dictionary<string, int>();
@@ -78,6 +82,40 @@ namespace ApiServer
             return ApiResponse.Xml("<user><id>" + r.Token.UserId + "</id><screen_name>" + SecurityElement.Escape(r.Token.ScreenName) +
                                    "</screen_name><profile_image_url>" + Url + "profile_images/" + r.Token.UserId + "/" +
                                    Uri.EscapeDataString(fileName) + "</profile_image_url></user>");
+        }
+
+        /// <summary>
+        /// Keeps a status like the update endpoint does (RoutesStatus.cs), with the uploaded picture as its media
+        /// entity; the picture's bytes are kept under its media URL.
+        /// </summary>
+        [Route("POST", "/1/statuses/update_with_media.json")]
+        ApiResponse StatusUpdateWithMedia(ApiRequest r)
+        {
+            string text = r["status"];
+            byte[] picture;
+            if (string.IsNullOrEmpty(text)) return ApiResponse.Error(403, r.Path, "Missing required parameter: status.");
+            if (!r.Files.TryGetValue("media[]", out picture)) return ApiResponse.Error(403, r.Path, "Missing required parameter: media.");
+            Dictionary<string, object> status;
+            lock (statuses)
+            {
+                ulong id = ++lastStatusId;
+                string mediaUrl = Url + "media/" + id + "/" + Uri.EscapeDataString(r.FileNames["media[]"]);
+                Dictionary<string, object> entities = StatusEntities(text);
+                entities["media"] = new List<object>
+                {
+                    new Dictionary<string, object> { { "id", id }, { "media_url", mediaUrl }, { "type", "photo" }, { "indices", new[] { text.Length, text.Length } } }
+                };
+                status = new Dictionary<string, object>
+                {
+                    { "id", id }, { "created_at", DateTime.UtcNow.ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture) },
+                    { "text", text }, { "source", "web" }, { "truncated", false }, { "favorited", false }, { "retweeted", false }, { "retweet_count", 0 },
+                    { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName }, { "name", r.Token.ScreenName } } },
+                    { "entities", entities }
+                };
+                statuses.Insert(0, status);
+                MediaFiles[mediaUrl] = picture;
+            }
+            return ApiResponse.Json(new JavaScriptSerializer().Serialize(status));
         }
 
         /// <summary>Writes a message for each tracked term in turn, one per line, until the client closes the stream.</summary>
