@@ -47,6 +47,14 @@ namespace LinqToTwitter
                 base(obj)
         {
         }
+        
+        /// <summary>
+        ///Attaches a Request_Accessor to an existing Request
+        ///</summary>
+        public static Request_Accessor AttachShadow(object target)
+        {
+            return new Request_Accessor(new PrivateObject(target, m_privateType));
+        }
         #endregion
         
         #region Properties
