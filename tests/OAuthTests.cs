@@ -266,28 +266,31 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void CredentialStoresRoundTrip()
         {
-            var memory = IOAuthCredentials_Impl.AttachShadow(new InMemoryCredentials());
+            var memory = InMemoryCredentials_Accessor.AttachShadow(new InMemoryCredentials());
             memory.Load("ck,cs,tk,ts");
             Assert.Equal("cs", memory.ConsumerSecret);
             Assert.Equal("ts", memory.AccessToken);
             Assert.Equal("ck,cs,tk,ts", memory.ToString());
 
-            var xauth = new XAuthCredentials();
-            IOAuthCredentials_Impl.AttachShadow(xauth).Load("ck,cs,tk,ts,bob,pw");
+            var xauth = XAuthCredentials_Accessor.AttachShadow(new XAuthCredentials());
+            xauth.Load("ck,cs,tk,ts,bob,pw");
             Assert.Equal("bob", xauth.UserName);
+            Assert.Equal("tk", xauth.OAuthToken);
             Assert.Equal("ck,cs,tk,ts,bob,pw", xauth.ToString());
 
-            var single = new SingleUserInMemoryCredentials();
-            IOAuthCredentials_Impl.AttachShadow(single).Load("ck,cs,tk,ts");
+            var single = SingleUserInMemoryCredentials_Accessor.AttachShadow(new SingleUserInMemoryCredentials());
+            single.Load("ck,cs,tk,ts");
             Assert.Equal("tk", single.TwitterAccessToken);
             Assert.Equal("ts", single.TwitterAccessTokenSecret);
+            Assert.Equal("ck,cs,tk,ts", IOAuthCredentials_Impl.AttachShadow(single.Target).ToString());
 
             var http = new HttpContext(new HttpRequest("", "http://app.example/", ""), new HttpResponse(TextWriter.Null));
             SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
                 new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = http;
-            var session = IOAuthCredentials_Impl.AttachShadow(new SessionStateCredentials());
+            var session = SessionStateCredentials_Accessor.AttachShadow(new SessionStateCredentials());
             HttpContext.Current = null;
+            Assert.Same(http.Session, session.m_session);
             session.Load("ck,cs,tk,ts");
             Assert.Equal("tk", http.Session["OAuthToken"]);
             Assert.Equal("ck,cs,tk,ts", session.ToString());
