@@ -21,7 +21,7 @@ namespace LinqToTwitter
             return Configure(OAuthTwitter.CreateWebRequest(HttpMethod.GET, request.FullUrl, null));
         }
 
-        public override HttpWebRequest PostRequest(Request request, IDictionary<string, string> postData)
+        public override HttpWebRequest PostAsync(Request request, IDictionary<string, string> postData)
         {
             return Configure(OAuthTwitter.CreateWebRequest(HttpMethod.POST, request.FullUrl, null));
         }

@@ -114,21 +114,21 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// A signed POST whose signature covers the post data, its body not yet written: the caller writes
-        /// it (a form, or a multipart upload, which then sets its own content type).
+        /// A signed form POST of the post data, its body not yet written (the caller writes it, e.g. while
+        /// reporting progress); the signature covers the post data.
         /// </summary>
-        public virtual HttpWebRequest PostRequest(Request request, IDictionary<string, string> postData)
+        public virtual HttpWebRequest PostAsync(Request request, IDictionary<string, string> postData)
         {
             string authHeader = OAuthTwitter.PrepareAuthHeader(OAuthTwitter.GetOAuthQueryStringForPost(request, postData));
             return Configure(OAuthTwitter.CreateWebRequest(HttpMethod.POST, request.FullUrl, authHeader));
         }
 
         /// <summary>
-        /// A signed form POST with the post data written as its body, ready to be sent (e.g. with BeginGetResponse).
+        /// A signed form POST with the post data written as its body, ready for GetResponse.
         /// </summary>
-        public virtual HttpWebRequest PostAsync(Request request, IDictionary<string, string> postData)
+        public virtual HttpWebRequest PostRequest(Request request, IDictionary<string, string> postData)
         {
-            HttpWebRequest webRequest = PostRequest(request, postData);
+            HttpWebRequest webRequest = PostAsync(request, postData);
             OAuthTwitter.WritePostData(webRequest, postData);
             return webRequest;
         }
@@ -138,7 +138,7 @@ namespace LinqToTwitter
         /// </summary>
         public virtual HttpWebResponse Post(Request request, IDictionary<string, string> postData)
         {
-            return (HttpWebResponse)PostAsync(request, postData).GetResponse();
+            return (HttpWebResponse)PostRequest(request, postData).GetResponse();
         }
     }
 }
