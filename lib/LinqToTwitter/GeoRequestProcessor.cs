@@ -58,14 +58,19 @@ namespace LinqToTwitter
                 ? new List<Place> { Place.CreatePlace(root) }
                 : result.Element("places").Elements().Select(Place.CreatePlace).ToList();
 
+            // the query's values go back on the entity, so the rest of the query still matches it
             string value;
-            var geo = new Geo
-            {
-                Type = Type,
-                ID = parameters.TryGetValue("ID", out value) ? value : null,
-                Query = parameters.TryGetValue("Query", out value) ? value : null,
-                Places = places
-            };
+            var geo = new Geo { Type = Type, Places = places };
+            if (parameters.TryGetValue("ID", out value)) geo.ID = value;
+            if (parameters.TryGetValue("Latitude", out value)) geo.Latitude = double.Parse(value);
+            if (parameters.TryGetValue("Longitude", out value)) geo.Longitude = double.Parse(value);
+            if (parameters.TryGetValue("Query", out value)) geo.Query = value;
+            if (parameters.TryGetValue("IP", out value)) geo.IP = value;
+            if (parameters.TryGetValue("Accuracy", out value)) geo.Accuracy = value;
+            if (parameters.TryGetValue("Granularity", out value)) geo.Granularity = value;
+            if (parameters.TryGetValue("MaxResults", out value)) geo.MaxResults = int.Parse(value);
+            if (parameters.TryGetValue("ContainedWithin", out value)) geo.ContainedWithin = value;
+            if (parameters.TryGetValue("Attribute", out value)) geo.Attribute = value;
             return new List<Geo> { geo }.OfType<T>().ToList();
         }
     }

@@ -92,6 +92,30 @@ namespace LinqToTwitter
         }
 
         // [H]
+        public TwitterQueryable<Search> Search
+        {
+            get { return new TwitterQueryable<Search>(this); }
+        }
+
+        public TwitterQueryable<Geo> Geo
+        {
+            get { return new TwitterQueryable<Geo>(this); }
+        }
+
+        public TwitterQueryable<Help> Help
+        {
+            get { return new TwitterQueryable<Help>(this); }
+        }
+
+        public TwitterQueryable<Legal> Legal
+        {
+            get { return new TwitterQueryable<Legal>(this); }
+        }
+
+        public TwitterQueryable<Raw> RawQuery
+        {
+            get { return new TwitterQueryable<Raw>(this); }
+        }
 
         // [J]
         public TwitterQueryable<Account> Account
@@ -209,6 +233,16 @@ namespace LinqToTwitter
                     return new SavedSearchRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [H]
+                case "Search":
+                    return new SearchRequestProcessor<T> { BaseUrl = SearchUrl };
+                case "Geo":
+                    return new GeoRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Help":
+                    return new HelpRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Legal":
+                    return new LegalRequestProcessor<T> { BaseUrl = BaseUrl };
+                case "Raw":
+                    return new RawRequestProcessor<T> { BaseUrl = BaseUrl };
 
                 // [J]
                 case "Account":
