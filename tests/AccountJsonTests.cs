@@ -233,6 +233,9 @@ namespace LinqToTwitter.Tests
             Assert.Equal("37.78 -122.4", status.coordinates);
             Assert.Equal(new DateTime(2012, 8, 28, 21, 16, 23, DateTimeKind.Utc), status.created_at);
             Assert.True(Json.User_Accessor.AttachShadow(status.user).is_protected);
+            var converter = AccountConverter_Accessor.AttachShadow(new AccountConverter());
+            Assert.Contains(typeof(Json.Status), converter.SupportedTypes);
+            Assert.Equal("hi @joe", converter.Serialize(status, AccountConverter_Accessor.GetSerializer())["text"]);
 
             var converted = JsonConversions_Accessor.ToStatus((Json.Status)status.Target);
             Assert.Equal("240558470661799936", converted.StatusID);
