@@ -92,20 +92,26 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
-        public void TotalsCountTheStatusesTheAccountPosted()
+        public void TotalsCountWhatTheAccountPostedFavoritedAndFollowed()
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
-                PostStatus(ctx, "one");
-                PostStatus(SignedContext(server, server.IssueToken(true, "7", "ann")), "not joe's");
-                PostStatus(ctx, "two");
+                var joe = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var ann = SignedContext(server, server.IssueToken(true, "7", "ann"));
+                var bob = SignedContext(server, server.IssueToken(true, "9", "bob"));
+                PostStatus(joe, "one");
+                PostStatus(ann, "not joe's");
+                PostStatus(joe, "two");
+                joe.CreateFavorite(ann.Status.Where(s => s.Type == StatusType.User && s.UserID == "7").ToList().Single().StatusID);
+                joe.CreateFriendship(null, "7", null, false);
+                ann.CreateFriendship(null, "42", null, false);
+                bob.CreateFriendship(null, "42", null, false);
 
-                var acct = Query(ctx, AccountType.Totals);
+                var acct = Query(joe, AccountType.Totals);
 
                 Assert.Equal("GET /1/account/totals.json", server.Requests.Last());
                 Assert.Equal(AccountType.Totals, acct.Type);
-                Assert.Equal(2, acct.Totals.Updates);
+                Assert.Equal(new[] { 2, 1, 1, 2 }, new[] { acct.Totals.Updates, acct.Totals.Favorites, acct.Totals.Friends, acct.Totals.Followers });
             }
         }
 

@@ -1,7 +1,8 @@
 // Part of the web API stand-in (see ApiServer.cs): the account endpoints. The account is the user of the access
 // token a request is signed with. Its settings are kept per user (made on first sight, changed by a test's set-up
-// through AccountSettings); its totals count the statuses it posted here; its rate limit counts the requests it
-// made against RateLimit until the next full hour; ending its session revokes the token the request was signed with.
+// through AccountSettings); its totals count the statuses it posted, the favorites it marked and the friendships
+// kept here; its rate limit counts the requests it made against RateLimit until the next full hour; ending its
+// session revokes the token the request was signed with.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -61,6 +62,19 @@ namespace ApiServer
             lock (statuses) return statuses.Where(s => (string)((Dictionary<string, object>)s["user"])["id"] == userId).ToList();
         }
 
+        /// <summary>The user's totals: statuses posted, favorites marked, users followed and following it.</summary>
+        Dictionary<string, object> AccountCounts(string userId)
+        {
+            var counts = new Dictionary<string, object> { { "updates", AccountStatuses(userId).Count } };
+            lock (favorites) counts["favorites"] = favorites.Count(f => f.Item1 == userId);
+            lock (sync)
+            {
+                counts["friends"] = socialFollows.Keys.Count(k => k.Item1 == userId);
+                counts["followers"] = socialFollows.Keys.Count(k => k.Item2 == userId);
+            }
+            return counts;
+        }
+
         static string AccountDate(DateTime date)
         {
             return date.ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture);
@@ -75,11 +89,14 @@ namespace ApiServer
             var settings = AccountSettings(r.Token.UserId);
             var timeZone = (Dictionary<string, object>)settings["time_zone"];
             var posted = AccountStatuses(r.Token.UserId);
+            var counts = AccountCounts(r.Token.UserId);
             var user = new Dictionary<string, object>
             {
                 { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName }, { "name", r.Token.ScreenName },
                 { "created_at", AccountDate(accountCreated[r.Token.UserId]) }, { "protected", false },
-                { "statuses_count", posted.Count }, { "lang", settings["language"] }, { "geo_enabled", settings["geo_enabled"] },
+                { "statuses_count", counts["updates"] }, { "favourites_count", counts["favorites"] },
+                { "friends_count", counts["friends"] }, { "followers_count", counts["followers"] },
+                { "lang", settings["language"] }, { "geo_enabled", settings["geo_enabled"] },
                 { "time_zone", timeZone["name"] }, { "utc_offset", timeZone["utc_offset"] }
             };
             if (posted.Count > 0)
@@ -108,12 +125,7 @@ namespace ApiServer
             var refused = AccountHit(r);
             if (refused != null) return refused;
 
-            var posted = AccountStatuses(r.Token.UserId);
-            return ApiResponse.Json(new JavaScriptSerializer().Serialize(new Dictionary<string, object>
-            {
-                { "updates", posted.Count }, { "favorites", posted.Count(s => true.Equals(s["favorited"])) },
-                { "friends", 0 }, { "followers", 0 }
-            }));
+            return ApiResponse.Json(new JavaScriptSerializer().Serialize(AccountCounts(r.Token.UserId)));
         }
 
         [Route("GET", "/1/account/settings.json")]
