@@ -26,7 +26,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Sends text to user; the callback, when given, receives the message sent.
+        /// Sends text to user; with a callback the message is sent in the background and the callback receives it.
         /// </summary>
         public static DirectMessage NewDirectMessage(this TwitterContext ctx, string user, string text, bool wrapLinks, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
@@ -50,7 +50,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Destroys the message with ID id; the callback, when given, receives the message destroyed.
+        /// Destroys the message with ID id; with a callback in the background, and the callback receives the message.
         /// </summary>
         public static DirectMessage DestroyDirectMessage(this TwitterContext ctx, string id, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
@@ -61,15 +61,24 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts through the context's executor and reads the message the answer holds; a callback receives it too.
+        /// Posts through the context's executor and reads the message the answer holds. With a callback the executor
+        /// posts in the background and hands the message to the callback; nothing is returned then. The executor's own callback is kept.
         /// </summary>
         static DirectMessage Execute(TwitterContext ctx, string url, Dictionary<string, string> postData, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
             var reqProc = new DirectMessageRequestProcessor<DirectMessage> { BaseUrl = ctx.BaseUrl };
-            DirectMessage message = reqProc.ProcessResults(ctx.TwitterExecutor.ExecuteTwitter(url, postData, reqProc)).FirstOrDefault();
-            if (callback != null)
-                callback(new TwitterAsyncResponse<DirectMessage> { Status = TwitterErrorStatus.Success, State = message });
-            return message;
+            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
+            ctx.TwitterExecutor.AsyncCallback = callback;
+            string resultsXml;
+            try
+            {
+                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(url, postData, reqProc);
+            }
+            finally
+            {
+                ctx.TwitterExecutor.AsyncCallback = previous;
+            }
+            return callback == null ? reqProc.ProcessResults(resultsXml).FirstOrDefault() : null;
         }
     }
 }

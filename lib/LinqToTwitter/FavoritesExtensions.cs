@@ -17,7 +17,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Marks the status with ID id as a favorite; the callback, when given, receives the status.
+        /// Marks the status with ID id as a favorite; with a callback in the background, and the callback receives the status.
         /// </summary>
         public static Status CreateFavorite(this TwitterContext ctx, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
@@ -33,7 +33,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Unmarks the favorite status with ID id; the callback, when given, receives the status.
+        /// Unmarks the favorite status with ID id; with a callback in the background, and the callback receives the status.
         /// </summary>
         public static Status DestroyFavorite(this TwitterContext ctx, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
@@ -41,8 +41,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts to path/{id} through the context's executor and reads the status the answer holds; a callback
-        /// receives it too.
+        /// Posts to path/{id} through the context's executor and reads the status the answer holds. With a callback
+        /// the executor posts in the background and hands the status to the callback; nothing is returned then. The executor's own callback is kept.
         /// </summary>
         static Status Execute(TwitterContext ctx, string path, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
@@ -50,11 +50,18 @@ namespace LinqToTwitter
                 throw new ArgumentException("id is a required parameter.", "id");
 
             var reqProc = new FavoritesRequestProcessor<Status> { BaseUrl = ctx.BaseUrl };
-            string resultsJson = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path + id + ".json", new Dictionary<string, string>(), reqProc);
-            Status status = reqProc.ProcessActionResult(resultsJson, FavoritesAction.SingleStatus);
-            if (callback != null)
-                callback(new TwitterAsyncResponse<Status> { Status = TwitterErrorStatus.Success, State = status });
-            return status;
+            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
+            ctx.TwitterExecutor.AsyncCallback = callback;
+            string resultsJson;
+            try
+            {
+                resultsJson = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path + id + ".json", new Dictionary<string, string>(), reqProc);
+            }
+            finally
+            {
+                ctx.TwitterExecutor.AsyncCallback = previous;
+            }
+            return callback == null ? reqProc.ProcessActionResult(resultsJson, FavoritesAction.SingleStatus) : null;
         }
     }
 }

@@ -201,16 +201,24 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts to path through the context's executor and reads the list the answer holds; a callback receives it too.
+        /// Posts to path through the context's executor and reads the list the answer holds. With a callback the
+        /// executor posts in the background and hands the list to the callback; nothing is returned then. The executor's own callback is kept.
         /// </summary>
         static List Execute(TwitterContext ctx, string path, Dictionary<string, string> parameters, ListAction action, Action<TwitterAsyncResponse<List>> callback)
         {
             var reqProc = new ListRequestProcessor<List> { BaseUrl = ctx.BaseUrl };
-            string resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
-            List list = reqProc.ProcessActionResult(resultsXml, action);
-            if (callback != null)
-                callback(new TwitterAsyncResponse<List> { Status = TwitterErrorStatus.Success, State = list });
-            return list;
+            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
+            ctx.TwitterExecutor.AsyncCallback = callback;
+            string resultsXml;
+            try
+            {
+                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
+            }
+            finally
+            {
+                ctx.TwitterExecutor.AsyncCallback = previous;
+            }
+            return callback == null ? reqProc.ProcessActionResult(resultsXml, action) : null;
         }
     }
 }

@@ -139,8 +139,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// The lists of the answer; for statuses, members and subscribers one list holding them; each carries the
-        /// query's fields.
+        /// The lists of the answer (a page of lists or one list); for statuses, members and subscribers one list
+        /// holding them; each carries the query's fields.
         /// </summary>
         public List<T> ProcessResults(string responseXml)
         {
@@ -159,12 +159,8 @@ namespace LinqToTwitter
                 case ListType.IsSubscribed:
                     lists = new List<List> { new List { Users = new List<User> { User.CreateUser(root) }, Statuses = new List<Status>() } };
                     break;
-                case ListType.Show:
-                case ListType.List:
-                    lists = new List<List> { List.CreateList(root, null) };
-                    break;
                 default:
-                    lists = root.Descendants("list").Select(list => List.CreateList(list, root)).ToList();
+                    lists = root.DescendantsAndSelf("list").Select(list => List.CreateList(list, root)).ToList();
                     break;
             }
 

@@ -14,7 +14,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Saves the search query; the callback, when given, receives the search saved.
+        /// Saves the search query; with a callback in the background, and the callback receives the search.
         /// </summary>
         public static SavedSearch CreateSavedSearch(this TwitterContext ctx, string query, Action<TwitterAsyncResponse<SavedSearch>> callback)
         {
@@ -30,7 +30,7 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Destroys the saved search with ID id; the callback, when given, receives the search destroyed.
+        /// Destroys the saved search with ID id; with a callback in the background, and the callback receives the search.
         /// </summary>
         public static SavedSearch DestroySavedSearch(this TwitterContext ctx, int id, Action<TwitterAsyncResponse<SavedSearch>> callback)
         {
@@ -41,16 +41,24 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts to path through the context's executor and reads the search the answer holds; a callback receives it too.
+        /// Posts to path through the context's executor and reads the search the answer holds. With a callback the
+        /// executor posts in the background and hands the search to the callback; nothing is returned then. The executor's own callback is kept.
         /// </summary>
         static SavedSearch Execute(TwitterContext ctx, string path, Dictionary<string, string> parameters, SavedSearchAction action, Action<TwitterAsyncResponse<SavedSearch>> callback)
         {
             var reqProc = new SavedSearchRequestProcessor<SavedSearch> { BaseUrl = ctx.BaseUrl };
-            string resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
-            SavedSearch search = reqProc.ProcessActionResult(resultsXml, action);
-            if (callback != null)
-                callback(new TwitterAsyncResponse<SavedSearch> { Status = TwitterErrorStatus.Success, State = search });
-            return search;
+            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
+            ctx.TwitterExecutor.AsyncCallback = callback;
+            string resultsXml;
+            try
+            {
+                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
+            }
+            finally
+            {
+                ctx.TwitterExecutor.AsyncCallback = previous;
+            }
+            return callback == null ? reqProc.ProcessActionResult(resultsXml, action) : null;
         }
     }
 }
