@@ -19,7 +19,7 @@ namespace Example
             Console.WriteLine("Request: " + request.FullUrl);
 
             const string response = "[{\"id\":200,\"created_at\":\"Tue Apr 07 22:52:51 +0000 2009\",\"text\":\"Hello #linq\"," +
-                "\"user\":{\"id\":15411837,\"screen_name\":\"JoeMayo\"},\"entities\":{\"hashtags\":[{\"text\":\"linq\",\"indices\":[6,11]}]}}]";
+                "\"user\":{\"id\":4004,\"screen_name\":\"DoraDay\"},\"entities\":{\"hashtags\":[{\"text\":\"linq\",\"indices\":[6,11]}]}}]";
             foreach (Status status in processor.ProcessResults(response))
                 Console.WriteLine("Status " + status.StatusID + " by @" + status.User.ScreenName + " at " + status.CreatedAt.ToString("u") +
                                   ": " + status.Text + " (hash tag: " + status.Entities.HashTagMentions[0].Tag + ")");

@@ -193,7 +193,7 @@ namespace LinqToTwitter.Tests
         public void EntitiesDeserializeWithTheirIndices()
         {
             const string json = "{'urls':[{'url':'http://t.co/a','expanded_url':'http://example.org/a','display_url':'example.org/a','indices':[5,23]}]," +
-                "'user_mentions':[{'screen_name':'joe','name':'Joe','id':9876543210,'indices':[0,4]}]," +
+                "'user_mentions':[{'screen_name':'joe','name':'Dora','id':9876543210,'indices':[0,4]}]," +
                 "'hashtags':[{'text':'linq','indices':[24,29]}]," +
                 "'media':[{'id':12345678901234,'media_url':'http://m/1.jpg','media_url_https':'https://m/1.jpg','url':'http://t.co/m'," +
                 "'display_url':'pic/1','expanded_url':'http://p/1','type':'photo','indices':[30,50]," +

@@ -40,11 +40,11 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void UrlHelpersBuildAndEncode()
         {
-            var parameters = new Dictionary<string, string> { { "ID", "15411837" }, { "ScreenName", "Joe Mayo/\u00e9" } };
+            var parameters = new Dictionary<string, string> { { "ID", "4004" }, { "ScreenName", "Dora Day/\u00e9" } };
 
-            Xunit.Assert.Equal("http://127.0.0.1:9/1/statuses/show/15411837.xml",
+            Xunit.Assert.Equal("http://127.0.0.1:9/1/statuses/show/4004.xml",
                 BuildUrlHelper_Accessor.TransformIDUrl(parameters, "http://127.0.0.1:9/1/statuses/show.xml"));
-            Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show/Joe%20Mayo%2F%C3%A9",
+            Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show/Dora%20Day%2F%C3%A9",
                 BuildUrlHelper_Accessor.TransformParameterUrl(parameters, "ScreenName", "http://127.0.0.1:9/1/users/show"));
             Xunit.Assert.Equal("a-_.~%20%2B%26%3D%E2%82%AC", BuildUrlHelper_Accessor.UrlEncode("a-_.~ +&=\u20ac"));
         }
@@ -83,16 +83,16 @@ namespace LinqToTwitter.Tests
         public void ProcessorContractsReachTheProcessorBehindThem()
         {
             var processor = new StatusRequestProcessor<Status> { BaseUrl = "http://127.0.0.1:9/1/" };
-            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && s.ScreenName == "JoeMayo";
+            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && s.ScreenName == "DoraDay";
 
             var contract = IRequestProcessor_Impl<Status>.AttachShadow(processor);
             Dictionary<string, string> parameters = contract.GetParameters(where);
             Xunit.Assert.Equal("User", parameters["Type"]);
-            Xunit.Assert.Equal("JoeMayo", parameters["ScreenName"]);
+            Xunit.Assert.Equal("DoraDay", parameters["ScreenName"]);
             Xunit.Assert.StartsWith("http://127.0.0.1:9/1/statuses/user_timeline.json?", contract.BuildUrl(parameters).FullUrl);
 
             var action = IRequestProcessorWithAction_Impl<Status>.AttachShadow(processor);
-            Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"JoeMayo\"}}", StatusAction.SingleStatus);
+            Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"DoraDay\"}}", StatusAction.SingleStatus);
             Xunit.Assert.Equal("hello", posted.Text);
         }
         static TwitterContext SignedContext(ApiServer.ApiServer server, string userId, string screenName)
@@ -116,13 +116,13 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                TwitterContext ctx = SignedContext(server, "15411837", "JoeMayo");
+                TwitterContext ctx = SignedContext(server, "4004", "DoraDay");
                 Post(ctx, "first");
-                Post(SignedContext(server, "16761255", "LinqToTweetUser"), "not Joe's");
+                Post(SignedContext(server, "5005", "EveUser"), "not Dora's");
                 Post(ctx, "second");
 
                 IQueryable<string> query = from status in ctx.Status
-                                           where status.Type == StatusType.User && status.ScreenName == "JoeMayo"
+                                           where status.Type == StatusType.User && status.ScreenName == "DoraDay"
                                            select status.Text;
                 var queryable = TwitterQueryable_Accessor<string>.AttachShadow(query);
                 Xunit.Assert.Equal(typeof(string), queryable.ElementType);
@@ -130,7 +130,7 @@ namespace LinqToTwitter.Tests
                 Xunit.Assert.Same(ctx, provider.Context);
 
                 Xunit.Assert.Equal(new[] { "second", "first" }, provider.Execute<IEnumerable<string>>(queryable.Expression).ToArray());
-                Xunit.Assert.Equal(ctx.BaseUrl + "statuses/user_timeline.json?screen_name=JoeMayo", ctx.TwitterExecutor.LastUrl);
+                Xunit.Assert.Equal(ctx.BaseUrl + "statuses/user_timeline.json?screen_name=DoraDay", ctx.TwitterExecutor.LastUrl);
                 Xunit.Assert.Equal(new[] { "second", "first" }, queryable.ToArray());
                 Xunit.Assert.Equal("second", query.First());
                 Xunit.Assert.Equal(new[] { "second", "first" }, provider.CreateQuery(query.Expression).Cast<string>().ToArray());
@@ -142,7 +142,7 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                TwitterContext ctx = SignedContext(server, "15411837", "JoeMayo");
+                TwitterContext ctx = SignedContext(server, "4004", "DoraDay");
                 Post(ctx, "hello");
                 var done = new System.Threading.ManualResetEvent(false);
                 List<Status> received = null;
@@ -168,8 +168,8 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void ExpressionHelpersReadAWhereClausesComparisons()
         {
-            string screenName = "Joe";
-            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && screenName + "Mayo" == s.ScreenName;
+            string screenName = "Dora";
+            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && screenName + "Day" == s.ScreenName;
             var both = (BinaryExpression)where.Body;
 
             Xunit.Assert.True(ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(both.Left, typeof(Status), "Type"));
@@ -177,7 +177,7 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.False(ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(both, typeof(Status), "Type"));
             Xunit.Assert.True(ExpressionTreeHelpers_Accessor.IsSpecificMemberExpression(((BinaryExpression)both.Right).Right, typeof(Status), "ScreenName"));
             Xunit.Assert.Equal("User", ExpressionTreeHelpers_Accessor.GetValueFromEqualsExpression((BinaryExpression)both.Left, typeof(Status), "Type"));
-            Xunit.Assert.Equal("JoeMayo", ExpressionTreeHelpers_Accessor.GetValueFromEqualsExpression((BinaryExpression)both.Right, typeof(Status), "ScreenName"));
+            Xunit.Assert.Equal("DoraDay", ExpressionTreeHelpers_Accessor.GetValueFromEqualsExpression((BinaryExpression)both.Right, typeof(Status), "ScreenName"));
 
             Expression<Func<Status, bool>> selfCompare = s => s.ScreenName == s.ScreenName;
             Xunit.Assert.Throws<InvalidQueryException>(() => ExpressionTreeHelpers_Accessor.IsMemberEqualsValueExpression(selfCompare.Body, typeof(Status), "ScreenName"));

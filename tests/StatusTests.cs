@@ -10,7 +10,7 @@ namespace LinqToTwitter.Tests
     /// <summary>Jobs of area S: status timelines, their entities and mentions, retweets, annotations, related results.</summary>
     public class StatusTests
     {
-        const string User = "'user':{'id':15411837,'screen_name':'JoeMayo','name':'Joe'}";
+        const string User = "'user':{'id':4004,'screen_name':'DoraDay','name':'Dora'}";
 
         static StatusRequestProcessor_Accessor<Status> Processor()
         {
@@ -50,10 +50,10 @@ namespace LinqToTwitter.Tests
 
             var user = processor.BuildUrl(new Dictionary<string, string>
             {
-                { "Type", "User" }, { "ScreenName", "JoeMayo" }, { "SinceID", "10" }, { "MaxID", "20" }, { "Page", "2" },
+                { "Type", "User" }, { "ScreenName", "DoraDay" }, { "SinceID", "10" }, { "MaxID", "20" }, { "Page", "2" },
                 { "IncludeRetweets", "True" }, { "ExcludeReplies", "False" }, { "TrimUser", "True" }, { "IncludeContributorDetails", "True" }
             });
-            Assert.Equal("https://api.example/1/statuses/user_timeline.json?screen_name=JoeMayo&since_id=10&max_id=20&page=2" +
+            Assert.Equal("https://api.example/1/statuses/user_timeline.json?screen_name=DoraDay&since_id=10&max_id=20&page=2" +
                          "&include_rts=true&exclude_replies=false&trim_user=true&contributor_details=true", user.FullUrl);
             Assert.Equal(20ul, processor.MaxID);
             Assert.True(processor.TrimUser);
@@ -79,14 +79,14 @@ namespace LinqToTwitter.Tests
             processor.BuildUrl(new Dictionary<string, string> { { "Type", "Home" }, { "Count", "2" } });
 
             List<Status> statuses = processor.ProcessResults(Json("[" +
-                "{'id':200,'created_at':'Tue Apr 07 22:52:51 +0000 2009','text':'@JoeMayo see http://t.co/x #linq','source':'web'," +
+                "{'id':200,'created_at':'Tue Apr 07 22:52:51 +0000 2009','text':'@DoraDay see http://t.co/x #linq','source':'web'," +
                 "'truncated':false,'favorited':true,'in_reply_to_status_id':null,'retweet_count':3," + User + "," +
                 "'contributors':[{'id':7,'screen_name':'helper'}],'annotations':[{'review':{'rating':'5','tags':['a','b']}}]," +
-                "'entities':{'user_mentions':[{'id':15411837,'screen_name':'JoeMayo','name':'Joe','indices':[0,8]}]," +
+                "'entities':{'user_mentions':[{'id':4004,'screen_name':'DoraDay','name':'Dora','indices':[0,8]}]," +
                 "'urls':[{'url':'http://t.co/x','display_url':'x.org','expanded_url':'http://x.org','indices':[13,25]}]," +
                 "'hashtags':[{'text':'linq','indices':[26,31]}]," +
                 "'media':[{'id':9,'media_url':'http://m/9.jpg','type':'photo','indices':[32,40],'sizes':{'thumb':{'w':150,'h':100,'resize':'crop'}}}]}}," +
-                "{'id':201,'created_at':'Tue Apr 07 23:00:00 +0000 2009','text':'RT @JoeMayo: hi'," + User + ",'contributors':null," +
+                "{'id':201,'created_at':'Tue Apr 07 23:00:00 +0000 2009','text':'RT @DoraDay: hi'," + User + ",'contributors':null," +
                 "'retweeted_status':{'id':150,'created_at':'Mon Apr 06 10:00:00 +0000 2009','text':'hi','retweet_count':1," +
                 "'user':{'id':5,'screen_name':'orig','name':'Original'}}}]"));
 
@@ -97,13 +97,13 @@ namespace LinqToTwitter.Tests
             Assert.True(first.Favorited);
             Assert.Null(first.InReplyToStatusID);
             Assert.Equal(3, first.RetweetCount);
-            Assert.Equal("JoeMayo", first.User.ScreenName);
+            Assert.Equal("DoraDay", first.User.ScreenName);
             Assert.Equal(StatusType.Home, first.Type);
             Assert.Equal(2, first.Count);
 
             var entities = Entities_Accessor.AttachShadow(first.Entities);
             var mention = UserMention_Accessor.AttachShadow(entities.UserMentions.Single());
-            Assert.Equal(15411837ul, mention.Id);
+            Assert.Equal(4004ul, mention.Id);
             Assert.Equal(8, mention.End);
             Assert.Equal("x.org", UrlMention_Accessor.AttachShadow(entities.UrlMentions.Single()).DisplayUrl);
             Assert.Equal(26, HashTagMention_Accessor.AttachShadow(entities.HashTagMentions.Single()).Start);
@@ -129,12 +129,12 @@ namespace LinqToTwitter.Tests
         public void StatusActionAnswerParsesIntoTheStatus()
         {
             Status status = Processor().ProcessActionResult(
-                Json("{'id':300,'text':'posted','in_reply_to_status_id':200,'in_reply_to_screen_name':'JoeMayo'," + User + "}"),
+                Json("{'id':300,'text':'posted','in_reply_to_status_id':200,'in_reply_to_screen_name':'DoraDay'," + User + "}"),
                 StatusAction.SingleStatus);
 
             Assert.Equal("300", status.StatusID);
             Assert.Equal("200", status.InReplyToStatusID);
-            Assert.Equal("Joe", status.User.Name);
+            Assert.Equal("Dora", status.User.Name);
         }
 
         [Fact]
@@ -161,7 +161,7 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var token = server.IssueToken(true, "15411837", "JoeMayo");
+                var token = server.IssueToken(true, "4004", "DoraDay");
                 var authorizer = new SingleUserAuthorizer
                 {
                     Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
@@ -170,16 +170,16 @@ namespace LinqToTwitter.Tests
                 var executor = new TwitterExecute(authorizer);
                 var context = new TwitterContext(executor) { BaseUrl = server.Url + "1/" };
                 executor.ExecuteTwitter(server.Url + "1/statuses/update.json",
-                    new Dictionary<string, string> { { "status", "Hello @JoeMayo #linq" } }, new StatusRequestProcessor<Status>());
+                    new Dictionary<string, string> { { "status", "Hello @DoraDay #linq" } }, new StatusRequestProcessor<Status>());
 
                 var home = (from status in context.Status
                             where status.Type == StatusType.Home && status.Count == 5
                             select status).ToList();
 
                 var found = home.Single();
-                Assert.Equal("Hello @JoeMayo #linq", found.Text);
-                Assert.Equal("JoeMayo", found.User.ScreenName);
-                Assert.Equal(15411837ul, found.Entities.UserMentions.Single().Id);
+                Assert.Equal("Hello @DoraDay #linq", found.Text);
+                Assert.Equal("DoraDay", found.User.ScreenName);
+                Assert.Equal(4004ul, found.Entities.UserMentions.Single().Id);
                 Assert.Equal(new[] { 15, 20 }, new[] { found.Entities.HashTagMentions[0].Start, found.Entities.HashTagMentions[0].End });
                 Assert.Equal("GET /1/statuses/home_timeline.json", server.Requests.Last());
             }

@@ -19,7 +19,7 @@ namespace LinqToTwitter.Tests
 
         public TwitterExecuteTests()
         {
-            var token = server.IssueToken(true, "15411837", "JoeMayo");
+            var token = server.IssueToken(true, "4004", "DoraDay");
             var authorizer = new SingleUserAuthorizer
             {
                 Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
@@ -94,8 +94,8 @@ namespace LinqToTwitter.Tests
             {
                 File.Delete(path);
             }
-            Assert.Equal(Path.GetFileName(path), server.ProfileImages["15411837"].Item1);
-            Assert.Equal(image, server.ProfileImages["15411837"].Item2);
+            Assert.Equal(Path.GetFileName(path), server.ProfileImages["4004"].Item1);
+            Assert.Equal(image, server.ProfileImages["4004"].Item2);
             Assert.True(progress.Count > 1);
             Assert.Equal(progress.OrderBy(p => p), progress);
             Assert.Equal(100, progress.Last());
