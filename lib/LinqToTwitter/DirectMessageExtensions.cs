@@ -60,25 +60,10 @@ namespace LinqToTwitter
             return Execute(ctx, ctx.BaseUrl + "direct_messages/destroy/" + id + ".xml", new Dictionary<string, string>(), callback);
         }
 
-        /// <summary>
-        /// Posts through the context's executor and reads the message the answer holds. With a callback the executor
-        /// posts in the background and hands the message to the callback; nothing is returned then. The executor's own callback is kept.
-        /// </summary>
         static DirectMessage Execute(TwitterContext ctx, string url, Dictionary<string, string> postData, Action<TwitterAsyncResponse<DirectMessage>> callback)
         {
             var reqProc = new DirectMessageRequestProcessor<DirectMessage> { BaseUrl = ctx.BaseUrl };
-            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
-            ctx.TwitterExecutor.AsyncCallback = callback;
-            string resultsXml;
-            try
-            {
-                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(url, postData, reqProc);
-            }
-            finally
-            {
-                ctx.TwitterExecutor.AsyncCallback = previous;
-            }
-            return callback == null ? reqProc.ProcessResults(resultsXml).FirstOrDefault() : null;
+            return ctx.ExecuteAction(reqProc, url, postData, answer => reqProc.ProcessResults(answer).FirstOrDefault(), callback);
         }
     }
 }

@@ -40,28 +40,14 @@ namespace LinqToTwitter
             return Execute(ctx, "favorites/destroy/", id, callback);
         }
 
-        /// <summary>
-        /// Posts to path/{id} through the context's executor and reads the status the answer holds. With a callback
-        /// the executor posts in the background and hands the status to the callback; nothing is returned then. The executor's own callback is kept.
-        /// </summary>
         static Status Execute(TwitterContext ctx, string path, string id, Action<TwitterAsyncResponse<Status>> callback)
         {
             if (string.IsNullOrEmpty(id))
                 throw new ArgumentException("id is a required parameter.", "id");
 
             var reqProc = new FavoritesRequestProcessor<Status> { BaseUrl = ctx.BaseUrl };
-            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
-            ctx.TwitterExecutor.AsyncCallback = callback;
-            string resultsJson;
-            try
-            {
-                resultsJson = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path + id + ".json", new Dictionary<string, string>(), reqProc);
-            }
-            finally
-            {
-                ctx.TwitterExecutor.AsyncCallback = previous;
-            }
-            return callback == null ? reqProc.ProcessActionResult(resultsJson, FavoritesAction.SingleStatus) : null;
+            return ctx.ExecuteAction(reqProc, ctx.BaseUrl + path + id + ".json", new Dictionary<string, string>(),
+                answer => reqProc.ProcessActionResult(answer, FavoritesAction.SingleStatus), callback);
         }
     }
 }

@@ -200,25 +200,10 @@ namespace LinqToTwitter
                 parameters.Add(name, value);
         }
 
-        /// <summary>
-        /// Posts to path through the context's executor and reads the list the answer holds. With a callback the
-        /// executor posts in the background and hands the list to the callback; nothing is returned then. The executor's own callback is kept.
-        /// </summary>
         static List Execute(TwitterContext ctx, string path, Dictionary<string, string> parameters, ListAction action, Action<TwitterAsyncResponse<List>> callback)
         {
             var reqProc = new ListRequestProcessor<List> { BaseUrl = ctx.BaseUrl };
-            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
-            ctx.TwitterExecutor.AsyncCallback = callback;
-            string resultsXml;
-            try
-            {
-                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
-            }
-            finally
-            {
-                ctx.TwitterExecutor.AsyncCallback = previous;
-            }
-            return callback == null ? reqProc.ProcessActionResult(resultsXml, action) : null;
+            return ctx.ExecuteAction(reqProc, ctx.BaseUrl + path, parameters, answer => reqProc.ProcessActionResult(answer, action), callback);
         }
     }
 }

@@ -40,25 +40,10 @@ namespace LinqToTwitter
             return Execute(ctx, "saved_searches/destroy/" + id + ".xml", new Dictionary<string, string>(), SavedSearchAction.Destroy, callback);
         }
 
-        /// <summary>
-        /// Posts to path through the context's executor and reads the search the answer holds. With a callback the
-        /// executor posts in the background and hands the search to the callback; nothing is returned then. The executor's own callback is kept.
-        /// </summary>
         static SavedSearch Execute(TwitterContext ctx, string path, Dictionary<string, string> parameters, SavedSearchAction action, Action<TwitterAsyncResponse<SavedSearch>> callback)
         {
             var reqProc = new SavedSearchRequestProcessor<SavedSearch> { BaseUrl = ctx.BaseUrl };
-            Delegate previous = ctx.TwitterExecutor.AsyncCallback;
-            ctx.TwitterExecutor.AsyncCallback = callback;
-            string resultsXml;
-            try
-            {
-                resultsXml = ctx.TwitterExecutor.ExecuteTwitter(ctx.BaseUrl + path, parameters, reqProc);
-            }
-            finally
-            {
-                ctx.TwitterExecutor.AsyncCallback = previous;
-            }
-            return callback == null ? reqProc.ProcessActionResult(resultsXml, action) : null;
+            return ctx.ExecuteAction(reqProc, ctx.BaseUrl + path, parameters, answer => reqProc.ProcessActionResult(answer, action), callback);
         }
     }
 }

@@ -149,6 +149,27 @@ namespace LinqToTwitter
         }
 
         /// <summary>
+        /// Posts an action through the executor and reads the entity its answer holds. With a callback the executor
+        /// posts in the background and hands the entity to the callback; nothing is returned then. The executor's
+        /// own callback is kept.
+        /// </summary>
+        internal T ExecuteAction<T>(IRequestProcessor<T> reqProc, string url, IDictionary<string, string> postData, Func<string, T> readAnswer, Action<TwitterAsyncResponse<T>> callback) where T : class
+        {
+            Delegate previous = TwitterExecutor.AsyncCallback;
+            TwitterExecutor.AsyncCallback = callback;
+            string results;
+            try
+            {
+                results = TwitterExecutor.ExecuteTwitter(url, postData, reqProc);
+            }
+            finally
+            {
+                TwitterExecutor.AsyncCallback = previous;
+            }
+            return callback == null ? readAnswer(results) : null;
+        }
+
+        /// <summary>
         /// Runs a query: the entity type it starts from chooses the request processor.
         /// </summary>
         internal object Execute(Expression expression, bool isEnumerable)
