@@ -65,7 +65,7 @@ namespace ApiServer
             Tuple<string, int, string, DateTime> search;
             lock (sync)
             {
-                search = Tuple.Create(r.Token.UserId, savedSearches.Count + 1, query, DateTime.UtcNow);
+                search = Tuple.Create(r.Token.UserId, savedSearches.Select(s => s.Item2).DefaultIfEmpty().Max() + 1, query, DateTime.UtcNow);
                 savedSearches.Add(search);
             }
             return ApiResponse.Xml(SavedSearchXml(search));
