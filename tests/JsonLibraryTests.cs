@@ -44,6 +44,25 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
+        public void ReaderReadsTokensAndValues()
+        {
+            var json = new JsonReader("{\"id\": 12345678901, \"ok\": true, \"n\": [1.5, \"x\", null]}");
+            var reader = JsonReader_Accessor.AttachShadow(json);
+            var seen = new List<string>();
+            while (reader.Read())
+                seen.Add(reader.Token + (json.Value == null ? "" : "=" + json.Value));
+            Xunit.Assert.Equal("ObjectStart PropertyName=id Long=12345678901 PropertyName=ok Boolean=True PropertyName=n ArrayStart Double=1.5 String=x Null ArrayEnd ObjectEnd", string.Join(" ", seen));
+            Xunit.Assert.True(reader.EndOfJson);
+
+            reader.ProcessNumber("42");
+            Xunit.Assert.Equal(JsonToken.Int, reader.token);
+            Xunit.Assert.Equal(42, json.Value);
+
+            // the parse table the reader runs on: a value that starts with '[' is an array
+            Xunit.Assert.Equal(new[] { ParserToken_Accessor.Array.value__ }, JsonReader_Accessor.parse_table[ParserToken_Accessor.Value.value__]['[']);
+        }
+
+        [Fact]
         public void WriterWritesPrettyPrintedAndValidated()
         {
             var writer = JsonWriter_Accessor.AttachShadow(new JsonWriter());
@@ -120,6 +139,10 @@ namespace LinqToTwitter.Tests
         public void WrongInputAndWrongKindAreRejected()
         {
             Xunit.Assert.Throws<JsonException>(() => NewLexer("@").NextToken());
+            Xunit.Assert.Throws<JsonException>(() => { var r = JsonReader_Accessor.AttachShadow(new JsonReader("{\"a\" 1}")); while (r.Read()) { } });
+            // the table builders refuse a row or a cell the table already holds
+            Xunit.Assert.Throws<ArgumentException>(() => JsonReader_Accessor.TableAddRow(ParserToken_Accessor.Value));
+            Xunit.Assert.Throws<ArgumentException>(() => JsonReader_Accessor.TableAddCol(ParserToken_Accessor.Value, '[', ParserToken_Accessor.Array.value__));
             var text = IJsonWrapper_Impl.AttachShadow(new JsonData("x"));
             Xunit.Assert.Throws<InvalidOperationException>(() => text.GetInt());
             Xunit.Assert.Throws<InvalidOperationException>(() => text.Add(1));
