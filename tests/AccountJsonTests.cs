@@ -53,7 +53,7 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "gus"));
                 PostStatus(ctx, "first");
                 PostStatus(ctx, "second");
                 server.AccountSettings("42")["language"] = "fr";
@@ -63,11 +63,11 @@ namespace LinqToTwitter.Tests
                 Assert.Equal("GET /1/account/verify_credentials.json", server.Requests.Last());
                 Assert.Equal(AccountType.VerifyCredentials, acct.Type);
                 Assert.Equal("42", acct.User.UserID);
-                Assert.Equal("joe", acct.User.ScreenName);
+                Assert.Equal("gus", acct.User.ScreenName);
                 Assert.Equal("fr", acct.User.Lang);
                 Assert.Equal(2, acct.User.StatusesCount);
                 Assert.Equal("second", acct.User.Status.Text);
-                Assert.Equal("joe", ctx.Account.Where(a => a.Type == AccountType.VerifyCredentials).Single().User.ScreenName);
+                Assert.Equal("gus", ctx.Account.Where(a => a.Type == AccountType.VerifyCredentials).Single().User.ScreenName);
             }
         }
 
@@ -77,7 +77,7 @@ namespace LinqToTwitter.Tests
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
                 server.RateLimit = 100;
-                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "gus"));
                 Query(ctx, AccountType.Totals);
                 Query(ctx, AccountType.Settings);
 
@@ -96,18 +96,18 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var joe = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var gus = SignedContext(server, server.IssueToken(true, "42", "gus"));
                 var ann = SignedContext(server, server.IssueToken(true, "7", "ann"));
                 var bob = SignedContext(server, server.IssueToken(true, "9", "bob"));
-                PostStatus(joe, "one");
-                PostStatus(ann, "not joe's");
-                PostStatus(joe, "two");
-                joe.CreateFavorite(ann.Status.Where(s => s.Type == StatusType.User && s.UserID == "7").ToList().Single().StatusID);
-                joe.CreateFriendship(null, "7", null, false);
+                PostStatus(gus, "one");
+                PostStatus(ann, "not gus's");
+                PostStatus(gus, "two");
+                gus.CreateFavorite(ann.Status.Where(s => s.Type == StatusType.User && s.UserID == "7").ToList().Single().StatusID);
+                gus.CreateFriendship(null, "7", null, false);
                 ann.CreateFriendship(null, "42", null, false);
                 bob.CreateFriendship(null, "42", null, false);
 
-                var acct = Query(joe, AccountType.Totals);
+                var acct = Query(gus, AccountType.Totals);
 
                 Assert.Equal("GET /1/account/totals.json", server.Requests.Last());
                 Assert.Equal(AccountType.Totals, acct.Type);
@@ -120,7 +120,7 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "gus"));
                 Assert.Null(Query(ctx, AccountType.Settings).Settings.SleepTime.StartHour);
                 var kept = server.AccountSettings("42");
                 kept["sleep_time"] = new Dictionary<string, object> { { "enabled", true }, { "start_time", 22 }, { "end_time", 7 } };
@@ -146,7 +146,7 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var ctx = SignedContext(server, server.IssueToken(true, "42", "joe"));
+                var ctx = SignedContext(server, server.IssueToken(true, "42", "gus"));
 
                 var ended = ctx.EndAccountSession();
 
@@ -193,7 +193,7 @@ namespace LinqToTwitter.Tests
         public void EntitiesDeserializeWithTheirIndices()
         {
             const string json = "{'urls':[{'url':'http://t.co/a','expanded_url':'http://example.org/a','display_url':'example.org/a','indices':[5,23]}]," +
-                "'user_mentions':[{'screen_name':'joe','name':'Dora','id':9876543210,'indices':[0,4]}]," +
+                "'user_mentions':[{'screen_name':'gus','name':'Dora','id':9876543210,'indices':[0,4]}]," +
                 "'hashtags':[{'text':'linq','indices':[24,29]}]," +
                 "'media':[{'id':12345678901234,'media_url':'http://m/1.jpg','media_url_https':'https://m/1.jpg','url':'http://t.co/m'," +
                 "'display_url':'pic/1','expanded_url':'http://p/1','type':'photo','indices':[30,50]," +
@@ -208,7 +208,7 @@ namespace LinqToTwitter.Tests
             Assert.Equal(23, url.stop);
             var user = UserEntity_Accessor.AttachShadow(entities.users.Single());
             Assert.Equal(9876543210L, user.id);
-            Assert.Equal("joe", user.screen_name);
+            Assert.Equal("gus", user.screen_name);
             Assert.Equal(4, user.stop);
             Assert.Equal("linq", HashtagEntity_Accessor.AttachShadow(entities.hashes.Single()).text);
             var media = MediaEntity_Accessor.AttachShadow(entities.media.Single());
@@ -223,9 +223,9 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void JsonStatusUserAndPlaceConvertToTheLibrarysEntities()
         {
-            const string json = "{'id':240558470661799936,'text':'hi @joe','source':'web','created_at':'Tue Aug 28 21:16:23 +0000 2012'," +
+            const string json = "{'id':240558470661799936,'text':'hi @gus','source':'web','created_at':'Tue Aug 28 21:16:23 +0000 2012'," +
                 "'truncated':false,'favorited':true,'retweeted':false,'retweet_count':3,'in_reply_to_status_id':240556426106372096," +
-                "'in_reply_to_user_id':null,'in_reply_to_screen_name':'joe','coordinates':{'type':'Point','coordinates':[-122.40,37.78]}," +
+                "'in_reply_to_user_id':null,'in_reply_to_screen_name':'gus','coordinates':{'type':'Point','coordinates':[-122.40,37.78]}," +
                 "'place':{'name':'Paris','woeid':615702,'parentid':23424819,'country':'France','countryCode':'FR','url':'http://w/615702'," +
                 "'placeType':{'name':'Town','code':7}}," +
                 "'user':{'id':6253282,'screen_name':'api','name':'API','protected':true,'followers_count':1000,'created_at':'Wed May 23 06:01:13 +0000 2007'," +
@@ -241,7 +241,7 @@ namespace LinqToTwitter.Tests
             Assert.True(Json.User_Accessor.AttachShadow(status.user).is_protected);
             var converter = AccountConverter_Accessor.AttachShadow(new AccountConverter());
             Assert.Contains(typeof(Json.Status), converter.SupportedTypes);
-            Assert.Equal("hi @joe", converter.Serialize(status, AccountConverter_Accessor.GetSerializer())["text"]);
+            Assert.Equal("hi @gus", converter.Serialize(status, AccountConverter_Accessor.GetSerializer())["text"]);
 
             var converted = JsonConversions_Accessor.ToStatus((Json.Status)status.Target);
             Assert.Equal("240558470661799936", converted.StatusID);

@@ -52,7 +52,7 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void UrlHelpersLeaveTheUrlWithoutTheParameter()
         {
-            var parameters = new Dictionary<string, string> { { "ScreenName", "joe" } };
+            var parameters = new Dictionary<string, string> { { "ScreenName", "gus" } };
 
             Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show.xml",
                 BuildUrlHelper_Accessor.TransformIDUrl(parameters, "http://127.0.0.1:9/1/users/show.xml"));

@@ -50,7 +50,7 @@ namespace LinqToTwitter.Tests
                 { "users/suggestions/art/members.xml", Parameters("Type", "CategoryStatus", "Slug", "art") },
                 { "statuses/followers/42.xml?cursor=-1", Parameters("Type", "Followers", "ID", "42", "Cursor", "-1") },
                 { "users/lookup.xml?screen_name=a%2Cb", Parameters("Type", "Lookup", "ScreenName", "a,b") },
-                { "users/search.xml?q=joe%20m&page=2&per_page=5", Parameters("Type", "Search", "Query", "joe m", "Page", "2", "PerPage", "5") }
+                { "users/search.xml?q=gus%20m&page=2&per_page=5", Parameters("Type", "Search", "Query", "gus m", "Page", "2", "PerPage", "5") }
             };
             foreach (var pair in expected)
                 Assert.Equal("https://api.example/1/" + pair.Key, UserProcessor().BuildUrl(pair.Value).FullUrl);
