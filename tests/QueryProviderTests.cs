@@ -47,15 +47,8 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show/Dora%20Day%2F%C3%A9",
                 BuildUrlHelper_Accessor.TransformParameterUrl(parameters, "ScreenName", "http://127.0.0.1:9/1/users/show"));
             Xunit.Assert.Equal("a-_.~%20%2B%26%3D%E2%82%AC", BuildUrlHelper_Accessor.UrlEncode("a-_.~ +&=\u20ac"));
-        }
-
-        [Fact]
-        public void UrlHelpersLeaveTheUrlWithoutTheParameter()
-        {
-            var parameters = new Dictionary<string, string> { { "ScreenName", "gus" } };
-
             Xunit.Assert.Equal("http://127.0.0.1:9/1/users/show.xml",
-                BuildUrlHelper_Accessor.TransformIDUrl(parameters, "http://127.0.0.1:9/1/users/show.xml"));
+                BuildUrlHelper_Accessor.TransformIDUrl(new Dictionary<string, string> { { "ScreenName", "gus" } }, "http://127.0.0.1:9/1/users/show.xml"));
         }
 
         [Fact]
@@ -79,6 +72,7 @@ namespace LinqToTwitter.Tests
             var lambda = (LambdaExpression)visitor.Visit(Expression.Lambda<Func<Legal, bool>>(vbCompare, legal));
             Xunit.Assert.Equal("(l.Text == \"privacy\")", lambda.Body.ToString());
         }
+
         [Fact]
         public void ProcessorContractsReachTheProcessorBehindThem()
         {
@@ -95,6 +89,7 @@ namespace LinqToTwitter.Tests
             Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"DoraDay\"}}", StatusAction.SingleStatus);
             Xunit.Assert.Equal("hello", posted.Text);
         }
+
         static TwitterContext SignedContext(ApiServer.ApiServer server, string userId, string screenName)
         {
             ApiServer.TokenInfo token = server.IssueToken(true, userId, screenName);
@@ -156,6 +151,7 @@ namespace LinqToTwitter.Tests
                 Xunit.Assert.Equal("hello", received.Single().Text);
             }
         }
+
         [Fact]
         public void TypeHelpersTellSequencesFromSingleValues()
         {
@@ -165,6 +161,7 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Null(TypeSystem_Accessor.FindIEnumerable(typeof(string)));
             Xunit.Assert.Equal(new[] { "one" }, LinqExtensions_Accessor.ToEnumerable("one"));
         }
+
         [Fact]
         public void ExpressionHelpersReadAWhereClausesComparisons()
         {

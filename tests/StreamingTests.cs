@@ -106,7 +106,7 @@ namespace LinqToTwitter.Tests
                 Assert.Equal(3, messages.Count);
                 Assert.Contains("\"text\":\"twitter 2\"", messages[1]);
                 Assert.Equal("linq,twitter", Streaming_Accessor.AttachShadow(stream).Track);
-                Assert.True(ctx.TwitterExecutor.CloseStream);
+                Assert.True(TwitterExecute_Accessor.AttachShadow(ctx.TwitterExecutor).CloseStream);
                 Assert.Equal("GET /1/statuses/filter.json", server.Requests.Last());
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Threading;
 using System.Xml.Linq;
 using LinqToTwitter;
@@ -10,7 +9,7 @@ using Xunit;
 
 namespace LinqToTwitter.Tests
 {
-    /// <summary>Jobs: the executor's queries, posts, uploads, errors, async calls, streams and log against the stand-in.</summary>
+    /// <summary>Jobs: the executor's queries, posts, uploads, errors, async calls and log against the stand-in.</summary>
     public class TwitterExecuteTests : IDisposable
     {
         readonly ApiServer.ApiServer server = new ApiServer.ApiServer("key", "secret").Start();
@@ -34,21 +33,9 @@ namespace LinqToTwitter.Tests
             server.Dispose();
         }
 
-        /// <summary>Reads the queries of saved searches, as a request processor of the library would.</summary>
-        class SavedSearchQueries : IRequestProcessor<string>
-        {
-            public string BaseUrl { get; set; }
-            public Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression) { return new Dictionary<string, string>(); }
-            public Request BuildUrl(Dictionary<string, string> expressionParameters) { return new Request(BaseUrl + "saved_searches.xml"); }
-            public List<string> ProcessResults(string twitterResponse)
-            {
-                return XElement.Parse(twitterResponse).DescendantsAndSelf("query").Select(q => q.Value).ToList();
-            }
-        }
-
         string CreateSavedSearch(string query)
         {
-            return shadow.ExecuteTwitter(server.Url + "1/saved_searches/create.xml", new Dictionary<string, string> { { "query", query } }, new SavedSearchQueries());
+            return shadow.ExecuteTwitter(server.Url + "1/saved_searches/create.xml", new Dictionary<string, string> { { "query", query } }, new SavedSearchRequestProcessor<SavedSearch>());
         }
 
         [Fact]
@@ -57,7 +44,7 @@ namespace LinqToTwitter.Tests
             CreateSavedSearch("linq");
             var request = new Request(server.Url + "1/saved_searches.xml");
 
-            string body = shadow.QueryTwitter(request, new SavedSearchQueries());
+            string body = shadow.QueryTwitter(request, new SavedSearchRequestProcessor<SavedSearch>());
 
             Assert.Equal(new[] { "linq" }, XElement.Parse(body).Descendants("query").Select(q => q.Value));
             Assert.Equal(server.Url + "1/saved_searches.xml", shadow.LastUrl);
@@ -70,7 +57,7 @@ namespace LinqToTwitter.Tests
             var executor = ITwitterExecute_Impl.AttachShadow(exec);
 
             string body = executor.ExecuteTwitter(server.Url + "1/saved_searches/create.xml",
-                new Dictionary<string, string> { { "query", "#c# & (linq) é" } }, new SavedSearchQueries());
+                new Dictionary<string, string> { { "query", "#c# & (linq) é" } }, new SavedSearchRequestProcessor<SavedSearch>());
 
             Assert.Equal("#c# & (linq) é", XElement.Parse(body).Element("query").Value);
             Assert.Equal(server.Url + "1/saved_searches/create.xml", executor.LastUrl);
@@ -86,7 +73,7 @@ namespace LinqToTwitter.Tests
             exec.UploadProgressChanged += (sender, e) => progress.Add(e.PercentComplete);
             try
             {
-                string body = shadow.PostTwitterFile(server.Url + "1/account/update_profile_image.xml", new Dictionary<string, string>(), path, new SavedSearchQueries());
+                string body = shadow.PostTwitterFile(server.Url + "1/account/update_profile_image.xml", new Dictionary<string, string>(), path, new SavedSearchRequestProcessor<SavedSearch>());
 
                 Assert.EndsWith("/" + Path.GetFileName(path), XElement.Parse(body).Element("profile_image_url").Value);
             }
@@ -106,7 +93,7 @@ namespace LinqToTwitter.Tests
         {
             var request = new Request(server.Url + "1/saved_searches/none.xml");
 
-            var ex = Assert.Throws<TwitterQueryException>(() => shadow.QueryTwitter(request, new SavedSearchQueries()));
+            var ex = Assert.Throws<TwitterQueryException>(() => shadow.QueryTwitter(request, new SavedSearchRequestProcessor<SavedSearch>()));
 
             var response = TwitterHashResponse_Accessor.AttachShadow(ex.Response);
             Assert.Equal("/1/saved_searches/none.xml", response.Request);
@@ -120,43 +107,15 @@ namespace LinqToTwitter.Tests
         {
             CreateSavedSearch("linq");
             CreateSavedSearch("twitter");
-            IEnumerable<string> results = null;
+            IEnumerable<SavedSearch> results = null;
             var done = new ManualResetEvent(false);
-            shadow.AsyncCallback = new Action<IEnumerable<string>>(r => { results = r; done.Set(); });
+            shadow.AsyncCallback = new Action<IEnumerable<SavedSearch>>(r => { results = r; done.Set(); });
 
-            string returned = shadow.QueryTwitter(new Request(server.Url + "1/saved_searches.xml"), new SavedSearchQueries());
+            string returned = shadow.QueryTwitter(new Request(server.Url + "1/saved_searches.xml"), new SavedSearchRequestProcessor<SavedSearch>());
 
             Assert.True(done.WaitOne(10000));
             Assert.Equal(string.Empty, returned);
-            Assert.Equal(new[] { "linq", "twitter" }, results);
-        }
-
-        [Fact]
-        public void StreamDeliversLinesUntilClosed()
-        {
-            var lines = new List<string>();
-            var closed = new ManualResetEvent(false);
-            shadow.StreamingCallback = content =>
-            {
-                lines.Add(content.Content);
-                if (lines.Count == 3)
-                {
-                    content.CloseStream();
-                    closed.Set();
-                }
-            };
-            var request = new Request(server.Url + "1/statuses/filter.json");
-            request.RequestParameters.Add(new QueryParameter("track", "linq,twitter"));
-
-            shadow.QueryTwitterStream(request);
-
-            Assert.True(closed.WaitOne(10000));
-            Thread.Sleep(200);
-            Assert.Equal(3, lines.Count);
-            Assert.Contains("\"text\":\"linq 1\"", lines[0]);
-            Assert.Contains("\"text\":\"twitter 2\"", lines[1]);
-            Assert.Contains("\"text\":\"linq 3\"", lines[2]);
-            Assert.True(shadow.CloseStream);
+            Assert.Equal(new[] { "linq", "twitter" }, results.Select(search => search.Query));
         }
 
         [Fact]
@@ -166,7 +125,7 @@ namespace LinqToTwitter.Tests
             TwitterExecute_Accessor.Log = log;
             try
             {
-                shadow.QueryTwitter(new Request(server.Url + "1/saved_searches.xml"), new SavedSearchQueries());
+                shadow.QueryTwitter(new Request(server.Url + "1/saved_searches.xml"), new SavedSearchRequestProcessor<SavedSearch>());
             }
             finally
             {
@@ -175,7 +134,7 @@ namespace LinqToTwitter.Tests
             Assert.Contains("Method: QueryTwitter", log.ToString());
             Assert.Contains("Request: " + server.Url + "1/saved_searches.xml", log.ToString());
         }
-    
+
         [Fact]
         public void ErrorBodiesAndFailedConnectionsBecomeTwitterQueryExceptions()
         {
@@ -191,13 +150,13 @@ namespace LinqToTwitter.Tests
             Assert.Equal("ConnectFailure", failed.HttpError);
             Assert.Null(failed.Response);
         }
-    
+
         [Fact]
         public void AsyncPostHandsTheEntityOrTheErrorToTheCallback()
         {
-            var responses = new List<TwitterAsyncResponse<string>>();
+            var responses = new List<TwitterAsyncResponse<SavedSearch>>();
             var done = new AutoResetEvent(false);
-            shadow.AsyncCallback = new Action<TwitterAsyncResponse<string>>(r => { responses.Add(r); done.Set(); });
+            shadow.AsyncCallback = new Action<TwitterAsyncResponse<SavedSearch>>(r => { responses.Add(r); done.Set(); });
 
             Assert.Equal(string.Empty, CreateSavedSearch("linq"));
             Assert.True(done.WaitOne(10000));
@@ -205,12 +164,12 @@ namespace LinqToTwitter.Tests
             Assert.True(done.WaitOne(10000));
 
             Assert.Equal(TwitterErrorStatus.Success, responses[0].Status);
-            Assert.Equal("linq", responses[0].State);
+            Assert.Equal("linq", responses[0].State.Query);
             Assert.Equal(TwitterErrorStatus.TwitterApiError, responses[1].Status);
             Assert.Equal("Missing query parameter.", responses[1].Message);
             Assert.StartsWith("403", ((TwitterQueryException)responses[1].Error).HttpError);
         }
-    
+
         [Fact]
         public void MediaUploadSendsThePictureWithTheStatus()
         {

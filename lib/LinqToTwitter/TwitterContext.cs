@@ -37,8 +37,7 @@ namespace LinqToTwitter
 
         public ITwitterExecute TwitterExecutor { get; set; }
 
-        // The queryables, one per entity type, each area in its own block.
-        // [S]
+        // The queryables, one per entity type.
         public TwitterQueryable<Status> Status
         {
             get { return new TwitterQueryable<Status>(this); }
@@ -49,7 +48,6 @@ namespace LinqToTwitter
             get { return new TwitterQueryable<RelatedResults>(this); }
         }
 
-        // [U]
         public TwitterQueryable<User> User
         {
             get { return new TwitterQueryable<User>(this); }
@@ -70,7 +68,6 @@ namespace LinqToTwitter
             get { return new TwitterQueryable<Blocks>(this); }
         }
 
-        // [M]
         public TwitterQueryable<DirectMessage> DirectMessage
         {
             get { return new TwitterQueryable<DirectMessage>(this); }
@@ -91,7 +88,6 @@ namespace LinqToTwitter
             get { return new TwitterQueryable<SavedSearch>(this); }
         }
 
-        // [H]
         public TwitterQueryable<Search> Search
         {
             get { return new TwitterQueryable<Search>(this); }
@@ -117,7 +113,6 @@ namespace LinqToTwitter
             get { return new TwitterQueryable<Raw>(this); }
         }
 
-        // [J]
         public TwitterQueryable<Account> Account
         {
             get { return new TwitterQueryable<Account>(this); }
@@ -133,7 +128,6 @@ namespace LinqToTwitter
             return reqProc.ProcessActionResult(resultsJson, AccountAction.EndSession).EndSessionStatus;
         }
 
-        // [T]
         public string UserStreamUrl { get; set; } = "https://userstream.twitter.com/2/";
 
         public string SiteStreamUrl { get; set; } = "https://sitestream.twitter.com/2b/";
@@ -206,7 +200,7 @@ namespace LinqToTwitter
             IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(typeof(T).Name);
             Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
             Request request = reqProc.BuildUrl(parameters);
-            // [T] a stream's request goes to the executor's stream, whose messages reach the streaming callback
+            // a stream's request goes to the executor's stream, whose messages reach the streaming callback
             string results = reqProc is StreamingRequestProcessor<T> || reqProc is UserStreamRequestProcessor<T>
                 ? TwitterExecutor.QueryTwitterStream(request)
                 : TwitterExecutor.QueryTwitter(request, reqProc);
@@ -227,13 +221,11 @@ namespace LinqToTwitter
         {
             switch (requestType)
             {
-                // [S]
                 case "Status":
                     return new StatusRequestProcessor<T> { BaseUrl = BaseUrl };
                 case "RelatedResults":
                     return new RelatedResultsRequestProcessor<T> { BaseUrl = BaseUrl };
 
-                // [U]
                 case "User":
                     return new UserRequestProcessor<T> { BaseUrl = BaseUrl };
                 case "SocialGraph":
@@ -243,7 +235,6 @@ namespace LinqToTwitter
                 case "Blocks":
                     return new BlocksRequestProcessor<T> { BaseUrl = BaseUrl };
 
-                // [M]
                 case "DirectMessage":
                     return new DirectMessageRequestProcessor<T> { BaseUrl = BaseUrl };
                 case "Favorites":
@@ -253,7 +244,6 @@ namespace LinqToTwitter
                 case "SavedSearch":
                     return new SavedSearchRequestProcessor<T> { BaseUrl = BaseUrl };
 
-                // [H]
                 case "Search":
                     return new SearchRequestProcessor<T> { BaseUrl = SearchUrl };
                 case "Geo":
@@ -265,11 +255,9 @@ namespace LinqToTwitter
                 case "Raw":
                     return new RawRequestProcessor<T> { BaseUrl = BaseUrl };
 
-                // [J]
                 case "Account":
                     return new AccountRequestProcessor<T> { BaseUrl = BaseUrl };
 
-                // [T]
                 case "Streaming":
                     return new StreamingRequestProcessor<T> { BaseUrl = StreamingUrl, TwitterExecutor = TwitterExecutor };
                 case "UserStream":

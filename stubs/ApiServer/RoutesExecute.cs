@@ -6,10 +6,8 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Security;
-using System.Text;
 using System.Threading;
 using System.Web.Script.Serialization;
 
@@ -141,9 +139,7 @@ namespace ApiServer
                         { "text", terms[(id - 1) % terms.Length] + " " + id },
                         { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName } } }
                     });
-                    byte[] line = Encoding.UTF8.GetBytes(message + "\r\n");
-                    http.OutputStream.Write(line, 0, line.Length);
-                    http.OutputStream.Flush();
+                    StreamLine(http, message);
                     Thread.Sleep(20);
                 }
                 http.OutputStream.Close();
