@@ -13,7 +13,7 @@ namespace Example
         public static void Main()
         {
             var processor = StatusRequestProcessor_Accessor<Status>.AttachShadow(
-                new StatusRequestProcessor<Status> { BaseUrl = "https://api.twitter.com/1/" });
+                new StatusRequestProcessor<Status> { BaseUrl = "https://api.example/1/" });
 
             Request request = processor.BuildUrl(new Dictionary<string, string> { { "Type", "Home" }, { "Count", "2" }, { "IncludeEntities", "True" } });
             Console.WriteLine("Request: " + request.FullUrl);

@@ -140,7 +140,7 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void RelatedResultsAreReadPerGroup()
         {
-            var processor = new RelatedResultsRequestProcessor<RelatedResults> { BaseUrl = "https://api.example/1/" };
+            var processor = RelatedResultsRequestProcessor_Accessor<RelatedResults>.AttachShadow(new RelatedResultsRequestProcessor<RelatedResults> { BaseUrl = "https://api.example/1/" });
             var request = processor.BuildUrl(processor.GetParameters(
                 (System.Linq.Expressions.Expression<Func<RelatedResults, bool>>)(r => r.Type == RelatedResultsType.Show && r.StatusID == 200)));
             Assert.Equal("https://api.example/1/related_results/show/200.json", request.FullUrl);

@@ -179,7 +179,7 @@ namespace LinqToTwitter.Tests
                     .Where(f => f.Type == FriendshipType.Show && f.SourceScreenName == "alice" && f.TargetScreenName == "bob")
                     .Single();
 
-                Relationship source = friendship.SourceRelationship, target = friendship.TargetRelationship;
+                Relationship_Accessor source = Relationship_Accessor.AttachShadow(friendship.SourceRelationship), target = Relationship_Accessor.AttachShadow(friendship.TargetRelationship);
                 Assert.Equal("alice", source.ScreenName);
                 Assert.True(source.Following && source.FollowedBy && source.CanDm);
                 Assert.False(source.NotificationsEnabled);

@@ -127,7 +127,6 @@ namespace ApiServer
             return "<relationship><source>" + side(source, target, true) + "</source><target>" + side(target, source, false) + "</target></relationship>";
         }
 
-        [Route("POST", "/1/blocks/create.xml")]
         [Route("POST", "/1/blocks/create/{id}.xml")]
         ApiResponse BlockCreate(ApiRequest r)
         {
@@ -142,7 +141,6 @@ namespace ApiServer
             return ApiResponse.Xml(SocialUserXml(user, r.Token));
         }
 
-        [Route("POST", "/1/blocks/destroy.xml")]
         [Route("POST", "/1/blocks/destroy/{id}.xml")]
         ApiResponse BlockDestroy(ApiRequest r)
         {
