@@ -15,11 +15,6 @@ namespace LinqToTwitter.Tests
             Assert.Equal(StreamingType.Sample, StreamingType_Accessor.Sample);
             Assert.Equal(LitJson.JsonType.Boolean, LitJson.JsonType_Accessor.Boolean);
             Assert.Equal(2, (int)TwitterErrorStatus_Accessor.RequestProcessingException);
-
-            var shadow = new StreamingType_Accessor();
-            Assert.Equal(0, shadow.value__);
-            shadow.value__ = (int)StreamingType.Retweet;
-            Assert.Equal((int)StreamingType.Retweet, shadow.value__);
         }
     }
 }

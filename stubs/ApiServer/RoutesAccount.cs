@@ -31,7 +31,7 @@ namespace ApiServer
                         { "trend_location", new[] { new Dictionary<string, object>
                         {
                             { "name", "Worldwide" }, { "woeid", 1 }, { "parentid", 0 }, { "country", "" }, { "countryCode", null },
-                            { "url", "http://where.yahooapis.com/v1/place/1" },
+                            { "url", "http://places.example/1" },
                             { "placeType", new Dictionary<string, object> { { "name", "Supername" }, { "code", 19 } } }
                         } } },
                         { "language", "en" }, { "always_use_https", false }, { "discoverable_by_email", true }, { "geo_enabled", false },
