@@ -98,6 +98,12 @@ namespace LinqToTwitter.Tests
                 Assert.Equal("Cafe", found.Name);
                 Assert.Equal(id, found.ContainedWithin.ID);
             }
+
+            // a point's coordinates are one [longitude, latitude] pair
+            var point = Place_Accessor.CreatePlace(XElement.Parse(
+                "<root><id>p1</id><geometry><type>Point</type><coordinates><item>-122.4</item><item>37.78</item></coordinates></geometry></root>"));
+            Assert.Equal(new[] { 37.78, -122.4 }, point.Geometry.Coordinates.SelectMany(c => new[] { c.Latitude, c.Longitude }));
+            Assert.Null(point.BoundingBox);
         }
 
         [Fact]
