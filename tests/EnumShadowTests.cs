@@ -15,6 +15,11 @@ namespace LinqToTwitter.Tests
             Assert.Equal(StreamingType.Sample, StreamingType_Accessor.Sample);
             Assert.Equal(LitJson.JsonType.Boolean, LitJson.JsonType_Accessor.Boolean);
             Assert.Equal(2, (int)TwitterErrorStatus_Accessor.RequestProcessingException);
+
+            var shadow = StreamingType_Accessor.AttachShadow(StreamingType.Links);
+            Assert.Equal((int)StreamingType.Links, shadow.value__);
+            shadow.value__ = (int)StreamingType.Retweet;
+            Assert.Equal((int)StreamingType.Retweet, shadow.value__);
         }
     }
 }
