@@ -31,7 +31,8 @@ namespace LinqToTwitter.Tests
                 tokens.Add(lexer.Token <= char.MaxValue ? ((char)lexer.Token).ToString() : "<" + lexer.StringValue + ">");
             Xunit.Assert.Equal("{ \" <a> \" : [ <12> , <> ] }", string.Join(" ", tokens));
 
-            // one number, driven state by state through the handler table and the context
+            // one number, driven state by state through the handler table the builder writes and the context
+            Lexer_Accessor.PopulateFsmTables();
             lexer = NewLexer(" 42,");
             FsmContext_Accessor ctx = lexer.fsm_context;
             Xunit.Assert.True(Lexer_Accessor.fsm_handler_table[0].Invoke(ctx));
@@ -58,7 +59,10 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal(JsonToken.Int, reader.token);
             Xunit.Assert.Equal(42, json.Value);
 
-            // the parse table the reader runs on: a value that starts with '[' is an array
+            // the parse table the builder writes: a value that starts with '[' is an array
+            var table = JsonReader_Accessor.parse_table;
+            JsonReader_Accessor.PopulateParseTable();
+            Xunit.Assert.NotSame(table, JsonReader_Accessor.parse_table);
             Xunit.Assert.Equal(new[] { ParserToken_Accessor.Array.value__ }, JsonReader_Accessor.parse_table[ParserToken_Accessor.Value.value__]['[']);
         }
 
@@ -108,6 +112,8 @@ namespace LinqToTwitter.Tests
             ObjectMetadata_Accessor meta = JsonMapper_Accessor.object_metadata[typeof(Dictionary<string, long>)];
             Xunit.Assert.True(meta.IsDictionary);
             Xunit.Assert.Equal(typeof(long), meta.ElementType);
+            JsonMapper_Accessor.AddObjectMetadata(typeof(Point));
+            Xunit.Assert.True(JsonMapper_Accessor.object_metadata[typeof(Point)].Properties["X"].IsField);
         }
 
         [Fact]
@@ -133,6 +139,9 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal("{\"k\":7,\"first\":true}", obj.ToJson());
             Xunit.Assert.Equal(JsonType.Object, obj.GetJsonType());
             Xunit.Assert.True((bool)(JsonData)((IDictionary)obj)["first"]);
+            obj.Remove("k");
+            Xunit.Assert.False(obj.Contains("k"));
+            Xunit.Assert.Equal("{\"first\":true}", obj.ToJson());
         }
 
         [Fact]

@@ -383,14 +383,14 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            return (bool)(Through(typeof(IList)).Invoke("Contains", argumentTypes, arguments));
+            return (bool)(Through(IsObject ? typeof(IDictionary) : typeof(IList)).Invoke("Contains", argumentTypes, arguments));
         }
         
         [ShadowingAttribute("Clear@0")]
         public virtual void Clear() {
             Type[] argumentTypes=new Type[0];
             object[] arguments=new object[0];
-            Through(typeof(IList)).Invoke("Clear", argumentTypes, arguments);
+            Through(IsObject ? typeof(IDictionary) : typeof(IList)).Invoke("Clear", argumentTypes, arguments);
         }
         
         public virtual bool IsReadOnly {
@@ -398,7 +398,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (bool)(Through(typeof(IList)).Invoke("get_IsReadOnly", argumentTypes, arguments));
+                return (bool)(Through(IsObject ? typeof(IDictionary) : typeof(IList)).Invoke("get_IsReadOnly", argumentTypes, arguments));
             }
         }
         
@@ -407,7 +407,7 @@ namespace LitJson
             get {
                 Type[] argumentTypes=new Type[0];
                 object[] arguments=new object[0];
-                return (bool)(Through(typeof(IList)).Invoke("get_IsFixedSize", argumentTypes, arguments));
+                return (bool)(Through(IsObject ? typeof(IDictionary) : typeof(IList)).Invoke("get_IsFixedSize", argumentTypes, arguments));
             }
         }
         
@@ -447,7 +447,7 @@ namespace LitJson
             arguments[0] = ((value != null) 
                         && (value as BaseShadow != null)) ? 
                 ((BaseShadow)value).Target : value;
-            Through(typeof(IList)).Invoke("Remove", argumentTypes, arguments);
+            Through(IsObject ? typeof(IDictionary) : typeof(IList)).Invoke("Remove", argumentTypes, arguments);
         }
         
         [ShadowingAttribute("RemoveAt@1")]
@@ -456,7 +456,7 @@ namespace LitJson
             object[] arguments=new object[1];
             argumentTypes[0] = typeof(int);
             arguments[0] = index;
-            Through(typeof(IList)).Invoke("RemoveAt", argumentTypes, arguments);
+            Through(IsObject ? typeof(System.Collections.Specialized.IOrderedDictionary) : typeof(IList)).Invoke("RemoveAt", argumentTypes, arguments);
         }
         
         /// <summary>

@@ -322,8 +322,7 @@ namespace LitJson
             {
                 object field = m_privateType.GetStaticField("base_exporters_table");
                 // Checked against the library's own dictionary type; when that type is not a
-                // BaseShadow subclass the raw field is returned and only cast to the accessor
-                // dictionary type.
+                // BaseShadow subclass each value of the raw field is wrapped in its accessor.
                 Type fieldType = typeof(IDictionary<Type, ExporterFunc>);
                 if (fieldType.IsSubclassOf(typeof(BaseShadow)))
                 {
@@ -331,9 +330,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                // The double cast performs a single cast; it succeeds only if the stored object
-                // already implements the accessor-typed dictionary interface.
-                return (IDictionary<Type, ExporterFunc_Accessor>) ((IDictionary<Type, ExporterFunc_Accessor>) field);
+                return ((IDictionary<Type, ExporterFunc>) field).ToDictionary(entry => entry.Key, entry => ExporterFunc_Accessor.AttachShadow(entry.Value));
             }
             set
             {
@@ -355,7 +352,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, ExporterFunc_Accessor>) ((IDictionary<Type, ExporterFunc_Accessor>) field);
+                return ((IDictionary<Type, ExporterFunc>) field).ToDictionary(entry => entry.Key, entry => ExporterFunc_Accessor.AttachShadow(entry.Value));
             }
             set
             {
@@ -376,7 +373,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, IDictionary<Type, ImporterFunc_Accessor>>) ((IDictionary<Type, IDictionary<Type, ImporterFunc_Accessor>>) field);
+                return ((IDictionary<Type, IDictionary<Type, ImporterFunc>>) field).ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc_Accessor>) entry.Value.ToDictionary(inner => inner.Key, inner => ImporterFunc_Accessor.AttachShadow(inner.Value)));
             }
             set
             {
@@ -397,7 +394,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, IDictionary<Type, ImporterFunc_Accessor>>) ((IDictionary<Type, IDictionary<Type, ImporterFunc_Accessor>>) field);
+                return ((IDictionary<Type, IDictionary<Type, ImporterFunc>>) field).ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc_Accessor>) entry.Value.ToDictionary(inner => inner.Key, inner => ImporterFunc_Accessor.AttachShadow(inner.Value)));
             }
             set
             {
@@ -418,7 +415,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, ArrayMetadata_Accessor>) ((IDictionary<Type, ArrayMetadata_Accessor>) field);
+                return ((IDictionary<Type, ArrayMetadata>) field).ToDictionary(entry => entry.Key, entry => ArrayMetadata_Accessor.AttachShadow(entry.Value));
             }
             set
             {
@@ -514,7 +511,7 @@ namespace LitJson
                     object[] parameters = new object[] { field };
                     field = attachMethod.Invoke(null, parameters);
                 }
-                return (IDictionary<Type, IList<PropertyMetadata_Accessor>>) ((IDictionary<Type, IList<PropertyMetadata_Accessor>>) field);
+                return ((IDictionary<Type, IList<PropertyMetadata>>) field).ToDictionary(entry => entry.Key, entry => (IList<PropertyMetadata_Accessor>) entry.Value.Select(item => PropertyMetadata_Accessor.AttachShadow(item)).ToList());
             }
             set
             {

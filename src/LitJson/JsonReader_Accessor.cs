@@ -447,7 +447,7 @@ namespace LitJson
             };
             object[] paramsOut = new object[] {
             };
-            m_privateType.InvokeStatic("PopulateParseTable", paramsIn, paramsOut);
+            m_privateType.SetStaticField("parse_table", m_privateType.InvokeStatic("PopulateParseTable", paramsIn, paramsOut));
         }
 
         #endregion

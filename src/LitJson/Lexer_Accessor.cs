@@ -480,11 +480,13 @@ namespace LitJson
         {
             Type[] paramTypes = new Type [2];
             object[] paramValues = new object [2];
-            // The tables come back through the two out parameters; the lexer's static tables stay
-            // as its static constructor built them.
+            // The tables come back through the two out parameters and are written back into the
+            // lexer's static tables.
             paramTypes[0] = MakeArrayType(GetTargetType(typeof(LitJson.Lexer_Accessor.StateHandler)), 1).MakeByRefType();
             paramTypes[1] = typeof(int[]).MakeByRefType();
             m_privateType.InvokeStatic("PopulateFsmTables", paramTypes, paramValues);
+            m_privateType.SetStaticField("fsm_handler_table", paramValues[0]);
+            m_privateType.SetStaticField("fsm_return_table", paramValues[1]);
         }
         
         [ShadowingAttribute("ProcessEscChar@1")]

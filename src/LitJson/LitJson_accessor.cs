@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -389,8 +390,8 @@ namespace LitJson
             {
                 object obj = m_privateObject.GetField("ctx_stack");
                 // The check is made against the real generic stack type, which is not a
-                // BaseShadow, so no wrapping takes place. The raw stack then goes straight into
-                // the cast below.
+                // BaseShadow, so no wrapping takes place here. Each context of the raw stack is
+                // wrapped below, bottom first, so the copy keeps the same top.
                 Type type = typeof(Stack<WriterContext>);
                 if (type.IsSubclassOf(typeof(BaseShadow)))
                 {
@@ -398,9 +399,7 @@ namespace LitJson
                             obj});
                 }
 
-                // The cast to a stack of accessors is applied to an object whose runtime type is a
-                // stack of the hidden context type. It succeeds only when the field holds null.
-                return (Stack<WriterContext_Accessor>)(Stack<WriterContext_Accessor>)obj;
+                return new Stack<WriterContext_Accessor>(((Stack<WriterContext>)obj).Reverse().Select(WriterContext_Accessor.AttachShadow));
             }
 
             set

@@ -1,6 +1,7 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 #pragma warning disable 219
 
@@ -150,13 +151,10 @@ namespace LitJson
                 object callResult = m_privateObject.Invoke("get_Properties", types, parameters);
                 Type shadowCastType;
                 // The dictionary interface type is not derived from BaseShadow, so this branch
-                // never runs. The raw result goes straight to the cast below.
+                // never runs. Each value of the raw result is wrapped in its accessor below.
                 if((shadowCastType = typeof(System.Collections.Generic.IDictionary<System.String, PropertyMetadata>)).IsSubclassOf(typeof(BaseShadow)))
                 callResult = shadowCastType.GetMethod("AttachShadow").Invoke(null, new object[] { callResult });
-                // The cast succeeds only if the stored object is already a dictionary of accessor
-                // values, or is null. A dictionary holding the hidden metadata type does not
-                // convert to one holding accessors, so the cast throws.
-                return (System.Collections.Generic.IDictionary<System.String, PropertyMetadata_Accessor>)(System.Collections.Generic.IDictionary<System.String, PropertyMetadata_Accessor>)callResult;
+                return ((System.Collections.Generic.IDictionary<System.String, PropertyMetadata>)callResult).ToDictionary(entry => entry.Key, entry => PropertyMetadata_Accessor.AttachShadow(entry.Value));
             }
             [Shadowing("set_Properties@1")]
             set
@@ -254,11 +252,10 @@ namespace LitJson
             {
                 object callResult = m_privateObject.GetField("properties");
                 Type shadowCastType;
-                // As with the Properties getter, this branch is never taken. The cast below
-                // decides the outcome.
+                // As with the Properties getter, this branch is never taken.
                 if((shadowCastType = typeof(System.Collections.Generic.IDictionary<System.String, PropertyMetadata>)).IsSubclassOf(typeof(BaseShadow)))
                 callResult = shadowCastType.GetMethod("AttachShadow").Invoke(null, new object[] { callResult });
-                return (System.Collections.Generic.IDictionary<System.String, PropertyMetadata_Accessor>)(System.Collections.Generic.IDictionary<System.String, PropertyMetadata_Accessor>)callResult;
+                return ((System.Collections.Generic.IDictionary<System.String, PropertyMetadata>)callResult).ToDictionary(entry => entry.Key, entry => PropertyMetadata_Accessor.AttachShadow(entry.Value));
             }
             set
             {
