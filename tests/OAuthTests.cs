@@ -28,6 +28,15 @@ namespace LinqToTwitter.Tests
             return new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret" };
         }
 
+        /// <summary>A web request's context with a session.</summary>
+        static HttpContext Session()
+        {
+            var http = new HttpContext(new HttpRequest("", "http://app.example/", ""), new HttpResponse(TextWriter.Null));
+            SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            return http;
+        }
+
         /// <summary>The user's browser: follows no redirect.</summary>
         static HttpWebResponse Browse(string url)
         {
@@ -68,10 +77,11 @@ namespace LinqToTwitter.Tests
 
             var oauth = OAuthTwitter_Accessor.AttachShadow(new OAuthTwitter { OAuthConsumerKey = "ck", OAuthConsumerSecret = "cs", OAuthToken = "tk", OAuthTokenSecret = "ts" });
             string url, parameters;
-            Assert.Equal("cs&ts", oauth.GenerateSignature(new Uri("https://Api.Example.com:443/a?x=1"), "ck", "cs", "tk", "ts", "oob", null, "POST", "1", "n",
+            Assert.Equal("cs&ts", oauth.GenerateSignature(new Uri("https://Api.Example.com:443/a?x=Kai+Lee"), "ck", "cs", "tk", "ts", "oob", null, "POST", "1", "n",
                 OAuthSignatureTypes.PLAINTEXT, out url, out parameters));
             Assert.Equal("https://api.example.com/a", url);
             Assert.Contains("oauth_callback=oob&", parameters);
+            Assert.EndsWith("&x=Kai%20Lee", parameters);
 
             var request = new Request("http://127.0.0.1:8/1/statuses/show.xml");
             request.RequestParameters.Add(new QueryParameter("id", "1 2"));
@@ -178,7 +188,11 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var web = WebAuthorizer_Accessor.AttachShadow(Point(new WebAuthorizer(), server, Consumer()));
+                // each page request builds its own authorizer over the session's credentials
+                HttpContext.Current = Session();
+                var web = WebAuthorizer_Accessor.AttachShadow(Point(new WebAuthorizer(), server, new SessionStateCredentials { ConsumerKey = "key", ConsumerSecret = "secret" }));
+                var callback = WebAuthorizer_Accessor.AttachShadow(Point(new WebAuthorizer(), server, new SessionStateCredentials()));
+                HttpContext.Current = null;
                 string link = null;
                 web.PerformRedirect = l => link = l;
                 web.BeginAuthorization(new Uri("http://app.example/done?page=2"), true);
@@ -186,10 +200,10 @@ namespace LinqToTwitter.Tests
 
                 string back = Browse(link + "&screen_name=erin").Headers["Location"];
                 Assert.StartsWith("http://app.example/done?page=2&oauth_token=", back);
-                Assert.False(web.CompleteAuthorization(new Uri("http://app.example/done?page=2")));
-                Assert.True(web.CompleteAuthorization(new Uri(back)));
-                Assert.Equal("erin", web.ScreenName);
-                Assert.True(web.IsAuthorized);
+                Assert.False(callback.CompleteAuthorization(new Uri("http://app.example/done?page=2")));
+                Assert.True(callback.CompleteAuthorization(new Uri(back)));
+                Assert.Equal("erin", callback.ScreenName);
+                Assert.True(callback.IsAuthorized);
             }
         }
 
@@ -223,8 +237,9 @@ namespace LinqToTwitter.Tests
                 Assert.StartsWith(server.Url + "oauth/authorize?oauth_token=", link);
                 string back = Browse(link + "&screen_name=finn").Headers["Location"];
                 Assert.StartsWith("http://app.example/home?oauth_token=", back);
-                Assert.True(mvc.CompleteAuthorization(new Uri(back)));
-                Assert.Equal("finn", mvc.ScreenName);
+                var next = MvcAuthorizer_Accessor.AttachShadow(Point(new MvcAuthorizer(), server, auth.Credentials));
+                Assert.True(next.CompleteAuthorization(new Uri(back)));
+                Assert.Equal("finn", next.ScreenName);
             }
         }
 
@@ -284,9 +299,7 @@ namespace LinqToTwitter.Tests
             Assert.Equal("ts", single.TwitterAccessTokenSecret);
             Assert.Equal("ck,cs,tk,ts", IOAuthCredentials_Impl.AttachShadow(single.Target).ToString());
 
-            var http = new HttpContext(new HttpRequest("", "http://app.example/", ""), new HttpResponse(TextWriter.Null));
-            SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            var http = Session();
             HttpContext.Current = http;
             var session = SessionStateCredentials_Accessor.AttachShadow(new SessionStateCredentials());
             HttpContext.Current = null;

@@ -9,10 +9,10 @@ namespace LinqToTwitter
 
         string ConsumerSecret { get; set; }
 
-        /// <summary>The user's access token.</summary>
+        /// <summary>The user's access token (a web sign-in keeps its request token here until the callback).</summary>
         string OAuthToken { get; set; }
 
-        /// <summary>The secret of the user's access token.</summary>
+        /// <summary>The secret of the user's access token (or of the request token, as above).</summary>
         string AccessToken { get; set; }
 
         /// <summary>Takes the values from a string that ToString made.</summary>

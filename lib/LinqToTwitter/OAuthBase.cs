@@ -55,7 +55,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// The decoded name/value pairs of a query string (a leading '?' is skipped).
+        /// The decoded name/value pairs of a query string (a leading '?' is skipped); the query is
+        /// form-encoded, so '+' stands for a space.
         /// </summary>
         internal static List<QueryParameter> GetQueryParameters(string query)
         {
@@ -65,7 +66,7 @@ namespace LinqToTwitter
                 int split = pair.IndexOf('=');
                 string name = split < 0 ? pair : pair.Substring(0, split);
                 string value = split < 0 ? "" : pair.Substring(split + 1);
-                parameters.Add(new QueryParameter(Uri.UnescapeDataString(name), Uri.UnescapeDataString(value)));
+                parameters.Add(new QueryParameter(Uri.UnescapeDataString(name.Replace('+', ' ')), Uri.UnescapeDataString(value.Replace('+', ' '))));
             }
             return parameters;
         }

@@ -341,7 +341,8 @@ namespace LinqToTwitter
 
         /// <summary>
         /// Sends a signed multipart/form-data POST of the post data and the files (field name, file name,
-        /// content type, bytes), raising UploadProgressChanged as the body is written.
+        /// content type, bytes), raising UploadProgressChanged as the body is written. The signature leaves
+        /// the form fields out: OAuth signs only a form-urlencoded body.
         /// </summary>
         string PostMultipart<T>(string url, IDictionary<string, string> postData, List<Tuple<string, string, string, byte[]>> files, IRequestProcessor<T> reqProc, string currentMethod)
         {
@@ -376,7 +377,7 @@ namespace LinqToTwitter
                 SetAuthorizerSettings();
                 try
                 {
-                    HttpWebRequest req = AuthorizedClient.PostAsync(new Request(url), postData);
+                    HttpWebRequest req = AuthorizedClient.PostAsync(new Request(url), new Dictionary<string, string>());
                     req.ContentType = "multipart/form-data; boundary=" + boundary;
                     req.ContentLength = body.Length;
                     req.AllowWriteStreamBuffering = false;

@@ -33,24 +33,31 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Gets a request token for the callback and redirects to its authorization link; forceLogin makes
-        /// the user sign in again even when signed in.
+        /// Gets a request token for the callback, keeps it and its secret in the credentials for the callback
+        /// request, and redirects to its authorization link; forceLogin makes the user sign in again even when
+        /// signed in.
         /// </summary>
         public void BeginAuthorization(Uri callback, bool forceLogin)
         {
             UseConsumer();
-            PerformRedirect(OAuthTwitter.AuthorizationLinkGet(OAuthRequestTokenUrl, OAuthAuthorizeUrl, callback.AbsoluteUri, forceLogin, AuthAccessType));
+            string link = OAuthTwitter.AuthorizationLinkGet(OAuthRequestTokenUrl, OAuthAuthorizeUrl, callback.AbsoluteUri, forceLogin, AuthAccessType);
+            Credentials.OAuthToken = OAuthTwitter.OAuthToken;
+            Credentials.AccessToken = OAuthTwitter.OAuthTokenSecret;
+            PerformRedirect(link);
         }
 
         /// <summary>
-        /// On the callback request: exchanges its token and verifier for an access token. False when the
-        /// URL carries no verifier (the user has not been to the authorization link).
+        /// On the callback request: exchanges its token and verifier, signed with the request token's secret
+        /// that the credentials kept, for an access token. False when the URL carries no verifier (the user
+        /// has not been to the authorization link).
         /// </summary>
         public bool CompleteAuthorization(Uri callback)
         {
             string verifier = OAuthTwitter.GetUrlParamValue(callback.Query, "oauth_verifier");
             if (verifier == null)
                 return false;
+            UseConsumer();
+            OAuthTwitter.OAuthTokenSecret = Credentials.AccessToken;
             string screenName, userId;
             OAuthTwitter.AccessTokenGet(OAuthTwitter.GetUrlParamValue(callback.Query, "oauth_token"), verifier, OAuthAccessTokenUrl,
                 OAuthTwitter.FilterRequestParameters(callback), out screenName, out userId);

@@ -273,14 +273,15 @@ namespace ApiServer
         }
 
         /// <summary>
-        /// Checks the OAuth 1.0a signature (HMAC-SHA1 or PLAINTEXT) of a signed request and sets its token.
+        /// Checks the OAuth 1.0a signature (HMAC-SHA1) of a signed request and sets its token.
         /// Returns null when the request is unsigned or its signature holds, else the reason it failed.
         /// </summary>
         string Authenticate(ApiRequest request)
         {
             var all = new List<KeyValuePair<string, string>>();
             foreach (var pair in request.OAuth) all.Add(pair);
-            foreach (var source in new[] { request.Query, request.Form })
+            bool multipart = (request.Context.Request.ContentType ?? "").StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase);
+            foreach (var source in multipart ? new[] { request.Query } : new[] { request.Query, request.Form })
                 foreach (string key in source.AllKeys.Where(k => k != null))
                     foreach (var value in source.GetValues(key))
                     {
@@ -300,25 +301,18 @@ namespace ApiServer
                 if (token == null) return "Invalid / expired Token";
             }
             string signingKey = Encode(ConsumerSecret) + "&" + Encode(token == null ? "" : token.Secret);
-            string method;
-            request.OAuth.TryGetValue("oauth_signature_method", out method);
+            var uri = request.Context.Request.Url;
+            string normalizedUrl = uri.Scheme.ToLowerInvariant() + "://" + uri.Host.ToLowerInvariant() +
+                                   (uri.IsDefaultPort ? "" : ":" + uri.Port) + uri.AbsolutePath;
+            string parameters = string.Join("&", all
+                .Where(p => p.Key != "oauth_signature")
+                .Select(p => new KeyValuePair<string, string>(Encode(p.Key), Encode(p.Value)))
+                .OrderBy(p => p.Key, StringComparer.Ordinal).ThenBy(p => p.Value, StringComparer.Ordinal)
+                .Select(p => p.Key + "=" + p.Value));
+            string baseString = request.Method + "&" + Encode(normalizedUrl) + "&" + Encode(parameters);
             string expected;
-            if (method == "PLAINTEXT")
-                expected = signingKey;
-            else
-            {
-                var uri = request.Context.Request.Url;
-                string normalizedUrl = uri.Scheme.ToLowerInvariant() + "://" + uri.Host.ToLowerInvariant() +
-                                       (uri.IsDefaultPort ? "" : ":" + uri.Port) + uri.AbsolutePath;
-                string parameters = string.Join("&", all
-                    .Where(p => p.Key != "oauth_signature" && p.Key != "realm")
-                    .Select(p => new KeyValuePair<string, string>(Encode(p.Key), Encode(p.Value)))
-                    .OrderBy(p => p.Key, StringComparer.Ordinal).ThenBy(p => p.Value, StringComparer.Ordinal)
-                    .Select(p => p.Key + "=" + p.Value));
-                string baseString = request.Method + "&" + Encode(normalizedUrl) + "&" + Encode(parameters);
-                using (var hmac = new HMACSHA1(Encoding.ASCII.GetBytes(signingKey)))
-                    expected = Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(baseString)));
-            }
+            using (var hmac = new HMACSHA1(Encoding.ASCII.GetBytes(signingKey)))
+                expected = Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(baseString)));
             if (expected != signature) return "Incorrect signature";
             request.Token = token;
             return null;
