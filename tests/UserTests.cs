@@ -218,5 +218,40 @@ namespace LinqToTwitter.Tests
                 Assert.Empty(ctx.Blocks.Where(b => b.Type == BlockingType.IDS).Single().IDs);
             }
         }
+
+        [Fact]
+        public void Friendship_QueriesOfEachType_AnswerFromTheFriendshipsMade()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var ctx = SignedContext(server, server.IssueToken(true, "1", "alice"));
+                var bobCtx = SignedContext(server, server.IssueToken(true, "2", "bob"));
+                var carolCtx = SignedContext(server, server.IssueToken(true, "3", "carol"));
+                server.ProtectedUsers.Add("3");
+                server.SocialIdsPerPage = 1;
+                ctx.CreateFriendship(null, null, "bob", false);
+                ctx.UpdateFriendshipSettings("bob", false, false);
+                ctx.CreateFriendship(null, null, "carol", false);
+                bobCtx.CreateFriendship(null, null, "carol", false);
+
+                Func<TwitterContext, FriendshipType, string, IDList_Accessor> ids = (c, type, cursor) => IDList_Accessor.AttachShadow(
+                    c.Friendship.Where(f => f.Type == type && f.Cursor == cursor).Single().IDInfo);
+                IDList_Accessor incoming = ids(carolCtx, FriendshipType_Accessor.Incoming, "-1");
+                Assert.Equal(new ulong[] { 1 }, incoming.IDs);
+                Assert.Equal(new ulong[] { 2 }, ids(carolCtx, FriendshipType_Accessor.Incoming, incoming.CursorMovement.Next).IDs);
+                carolCtx.CreateFriendship(null, null, "bob", false);
+                Assert.Empty(ids(bobCtx, FriendshipType_Accessor.Outgoing, "-1").IDs);
+                Assert.Equal(new ulong[] { 3 }, ids(ctx, FriendshipType_Accessor.Outgoing, "-1").IDs);
+                Assert.Equal(new ulong[] { 2 }, ctx.Friendship.Where(f => f.Type == FriendshipType_Accessor.NoRetweetIDs).Single().IDInfo.IDs);
+
+                Func<string, string, bool> exists = (a, b) => ctx.Friendship
+                    .Where(f => f.Type == FriendshipType_Accessor.Exists && f.SourceScreenName == a && f.TargetScreenName == b).Single().IsFriend;
+                Assert.True(exists("bob", "carol"));
+                Assert.False(exists("alice", "carol"));
+                List<Relationship> looked = ctx.Friendship.Where(f => f.Type == FriendshipType_Accessor.Lookup && f.ScreenName == "bob,carol").Single().Relationships;
+                Assert.Equal(new[] { "following" }, Relationship_Accessor.AttachShadow(looked[0]).Connections);
+                Assert.Equal(new[] { "following_requested" }, Relationship_Accessor.AttachShadow(looked[1]).Connections);
+            }
+        }
     }
 }

@@ -1,7 +1,10 @@
+using System.Collections.Generic;
+
 namespace LinqToTwitter
 {
     /// <summary>
-    /// How two users stand to each other: the query's source and target, and the relationship of each side.
+    /// How users stand to each other: the query's users and cursor, the relationship of each side (or the signer's
+    /// relationships with the users looked up), whether the source follows the target, and a page of user IDs.
     /// </summary>
     public class Friendship
     {
@@ -15,8 +18,20 @@ namespace LinqToTwitter
 
         public string TargetScreenName { get; set; }
 
+        public string UserID { get; set; }
+
+        public string ScreenName { get; set; }
+
+        public string Cursor { get; set; }
+
         public Relationship SourceRelationship { get; set; }
 
         public Relationship TargetRelationship { get; set; }
+
+        public List<Relationship> Relationships { get; set; }
+
+        public bool IsFriend { get; set; }
+
+        public IDList IDInfo { get; set; }
     }
 }

@@ -23,53 +23,75 @@ namespace LinqToTwitter
 
         public string TargetScreenName { get; set; }
 
+        public string UserID { get; set; }
+
+        public string ScreenName { get; set; }
+
+        public string Cursor { get; set; }
+
         public Dictionary<string, string> GetParameters(LambdaExpression lambdaExpression)
         {
             return RequestProcessorHelper.GetParameters<Friendship>(lambdaExpression,
-                "Type", "SourceUserID", "SourceScreenName", "TargetUserID", "TargetScreenName");
+                "Type", "SourceUserID", "SourceScreenName", "TargetUserID", "TargetScreenName", "UserID", "ScreenName", "Cursor");
         }
 
         /// <summary>
-        /// friendships/show: the relationship between a source user and a target user.
+        /// friendships/show (a source user and a target user), exists (whether user_a follows user_b), incoming and
+        /// outgoing (the pending follow requests, by cursor), lookup (the signer's relationships with the users named)
+        /// or no_retweet_ids.
         /// </summary>
         public Request BuildUrl(Dictionary<string, string> parameters)
         {
             Type = RequestProcessorHelper.ParseQueryEnumType<FriendshipType>(parameters["Type"]);
-            if (Type != FriendshipType.Show)
-                throw new ArgumentException("The friendship query serves the type Show only.", "Type");
-
-            var req = new Request(BaseUrl + "friendships/show.xml");
-            if (parameters.ContainsKey("SourceUserID"))
-            {
-                SourceUserID = parameters["SourceUserID"];
-                req.RequestParameters.Add(new QueryParameter("source_id", SourceUserID));
-            }
-            if (parameters.ContainsKey("SourceScreenName"))
-            {
-                SourceScreenName = parameters["SourceScreenName"];
-                req.RequestParameters.Add(new QueryParameter("source_screen_name", SourceScreenName));
-            }
-            if (parameters.ContainsKey("TargetUserID"))
-            {
-                TargetUserID = parameters["TargetUserID"];
-                req.RequestParameters.Add(new QueryParameter("target_id", TargetUserID));
-            }
-            if (parameters.ContainsKey("TargetScreenName"))
-            {
-                TargetScreenName = parameters["TargetScreenName"];
-                req.RequestParameters.Add(new QueryParameter("target_screen_name", TargetScreenName));
-            }
+            bool exists = Type == FriendshipType.Exists;
+            var req = new Request(BaseUrl + "friendships/" +
+                (Type == FriendshipType.NoRetweetIDs ? "no_retweet_ids" : Type.ToString().ToLowerInvariant()) + ".xml");
+            SourceUserID = Add(req, parameters, "SourceUserID", exists ? "user_a" : "source_id");
+            SourceScreenName = Add(req, parameters, "SourceScreenName", exists ? "user_a" : "source_screen_name");
+            TargetUserID = Add(req, parameters, "TargetUserID", exists ? "user_b" : "target_id");
+            TargetScreenName = Add(req, parameters, "TargetScreenName", exists ? "user_b" : "target_screen_name");
+            UserID = Add(req, parameters, "UserID", "user_id");
+            ScreenName = Add(req, parameters, "ScreenName", "screen_name");
+            Cursor = Add(req, parameters, "Cursor", "cursor");
             return req;
         }
 
+        /// <summary>
+        /// Adds the query's value of a member under the API's parameter name, when the query gives one; returns it.
+        /// </summary>
+        static string Add(Request req, Dictionary<string, string> parameters, string member, string name)
+        {
+            string value;
+            if (!parameters.TryGetValue(member, out value)) return null;
+            req.RequestParameters.Add(new QueryParameter(name, value));
+            return value;
+        }
+
+        /// <summary>
+        /// The answer of the query's type in one Friendship carrying the query's values.
+        /// </summary>
         public List<T> ProcessResults(string responseXml)
         {
-            Friendship friendship = CreateFriendship(XElement.Parse(responseXml));
+            XElement answer = XElement.Parse(responseXml);
+            Friendship friendship = CreateFriendship(answer);
             friendship.Type = Type;
             friendship.SourceUserID = SourceUserID;
             friendship.SourceScreenName = SourceScreenName;
             friendship.TargetUserID = TargetUserID;
             friendship.TargetScreenName = TargetScreenName;
+            friendship.UserID = UserID;
+            friendship.ScreenName = ScreenName;
+            friendship.Cursor = Cursor;
+            if (Type == FriendshipType.Exists)
+                friendship.IsFriend = answer.Value == "true";
+            else if (Type == FriendshipType.Lookup)
+                friendship.Relationships = answer.Elements("relationship").Select(Relationship.CreateRelationship).ToList();
+            else if (Type != FriendshipType.Show)
+                friendship.IDInfo = new IDList
+                {
+                    IDs = answer.Descendants("id").Select(id => ulong.Parse(id.Value)).ToList(),
+                    CursorMovement = answer.Element("next_cursor") == null ? null : Cursors.CreateCursors(answer)
+                };
             return new List<Friendship> { friendship }.OfType<T>().ToList();
         }
 
