@@ -59,6 +59,27 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
+        public void DirectMessageQueriesReturnTheMessagesReceivedSentAndShown()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var alice = Context(server, server.IssueToken(true, "11", "alice"));
+                var bob = Context(server, server.IssueToken(true, "12", "bob"));
+                DirectMessage first = DirectMessageExtensions_Accessor.NewDirectMessage(alice, "bob", "first");
+                DirectMessageExtensions_Accessor.NewDirectMessage(alice, "bob", "second");
+                DirectMessageExtensions_Accessor.NewDirectMessage(bob, "alice", "reply");
+
+                var received = bob.DirectMessage.Where(m => m.Type == DirectMessageType.SentTo && m.Count == 5).ToList();
+                Xunit.Assert.Equal(new[] { "second", "first" }, received.Select(m => m.Text));
+                Xunit.Assert.Equal(5, DirectMessage_Accessor.AttachShadow(received[0]).Count);
+                Xunit.Assert.Equal(new[] { "reply" }, bob.DirectMessage.Where(m => m.Type == DirectMessageType.SentBy).ToList().Select(m => m.Text));
+                var shown = DirectMessage_Accessor.AttachShadow(bob.DirectMessage.Where(m => m.Type == DirectMessageType.Show && m.ID == first.IDResponse).Single());
+                Xunit.Assert.Equal("first", shown.Text);
+                Xunit.Assert.Equal("alice", shown.Sender.ScreenName);
+            }
+        }
+
+        [Fact]
         public void QueriesCreatesAndDestroysFavorites()
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
@@ -122,6 +143,31 @@ namespace LinqToTwitter.Tests
 
                 Xunit.Assert.Equal(id, ListExtensions_Accessor.DeleteList(alice, id, null, null, null).ListIDResult);
                 Xunit.Assert.Throws<TwitterQueryException>(() => { ListExtensions_Accessor.DeleteList(alice, id, null, null, null); });
+            }
+        }
+
+        [Fact]
+        public void ListQueriesReturnTheListsTheirMembersAndStatuses()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var alice = Context(server, server.IssueToken(true, "11", "alice"));
+                var bob = Context(server, server.IssueToken(true, "12", "bob"));
+                string id = ListExtensions_Accessor.CreateList(alice, "Readers", "public", "").ListIDResult;
+                ListExtensions_Accessor.CreateList(alice, "Hidden", "private", "");
+                ListExtensions_Accessor.AddMemberToList(alice, null, "bob", id, null, null, null);
+                ListExtensions_Accessor.SubscribeToList(bob, id, null, null, null);
+                bob.TwitterExecutor.ExecuteTwitter(bob.BaseUrl + "statuses/update.json", new Dictionary<string, string> { { "status", "bob reads" } }, new StatusRequestProcessor<Status>());
+
+                Xunit.Assert.Equal(new[] { "Readers" }, bob.List.Where(l => l.Type == ListType.Lists && l.ScreenName == "alice").ToList().Select(l => l.Name));
+                Xunit.Assert.Equal(new[] { "Hidden", "Readers" }, alice.List.Where(l => l.Type == ListType.Lists && l.ScreenName == "alice").ToList().Select(l => l.Name).OrderBy(n => n));
+                Xunit.Assert.Equal(id, bob.List.Where(l => l.Type == ListType.Memberships && l.UserID == "12").Single().ListIDResult);
+                Xunit.Assert.Equal(1, bob.List.Where(l => l.Type == ListType.Show && l.Slug == "readers" && l.OwnerScreenName == "alice").Single().SubscriberCount);
+                var subscribers = List_Accessor.AttachShadow(alice.List.Where(l => l.Type == ListType.Subscribers && l.ListID == id).Single());
+                Xunit.Assert.Equal("bob", subscribers.Users.Single().ScreenName);
+                Xunit.Assert.Equal("bob reads", alice.List.Where(l => l.Type == ListType.Statuses && l.ListID == id).Single().Statuses.Single().Text);
+                Xunit.Assert.Equal("12", alice.List.Where(l => l.Type == ListType.IsMember && l.ListID == id && l.ScreenName == "bob").Single().Users.Single().UserID);
+                Xunit.Assert.Throws<TwitterQueryException>(() => alice.List.Where(l => l.Type == ListType.IsSubscribed && l.ListID == id && l.ScreenName == "alice").ToList());
             }
         }
 

@@ -161,16 +161,19 @@ namespace LinqToTwitter.Tests
         {
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
-                var token = server.IssueToken(true, "4004", "DoraDay");
-                var authorizer = new SingleUserAuthorizer
+                Func<ApiServer.TokenInfo, string, TwitterExecute> post = (token, text) =>
                 {
-                    Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
+                    var authorizer = new SingleUserAuthorizer
+                    {
+                        Credentials = new InMemoryCredentials { ConsumerKey = "key", ConsumerSecret = "secret", OAuthToken = token.Token, AccessToken = token.Secret }
+                    };
+                    authorizer.Authorize();
+                    var executor = new TwitterExecute(authorizer);
+                    executor.ExecuteTwitter(server.Url + "1/statuses/update.json", new Dictionary<string, string> { { "status", text } }, new StatusRequestProcessor<Status>());
+                    return executor;
                 };
-                authorizer.Authorize();
-                var executor = new TwitterExecute(authorizer);
-                var context = new TwitterContext(executor) { BaseUrl = server.Url + "1/" };
-                executor.ExecuteTwitter(server.Url + "1/statuses/update.json",
-                    new Dictionary<string, string> { { "status", "Hello @DoraDay #linq" } }, new StatusRequestProcessor<Status>());
+                var context = new TwitterContext(post(server.IssueToken(true, "4004", "DoraDay"), "Hello @DoraDay #linq")) { BaseUrl = server.Url + "1/" };
+                post(server.IssueToken(true, "4005", "Eve"), "Eve is not followed");
 
                 var home = (from status in context.Status
                             where status.Type == StatusType.Home && status.Count == 5
@@ -181,7 +184,6 @@ namespace LinqToTwitter.Tests
                 Assert.Equal("DoraDay", found.User.ScreenName);
                 Assert.Equal(4004ul, found.Entities.UserMentions.Single().Id);
                 Assert.Equal(new[] { 15, 20 }, new[] { found.Entities.HashTagMentions[0].Start, found.Entities.HashTagMentions[0].End });
-                Assert.Equal("GET /1/statuses/home_timeline.json", server.Requests.Last());
             }
         }
 

@@ -24,7 +24,7 @@ namespace LinqToTwitter.Tests
                 }
             };
             auth.Authorize();
-            return new TwitterContext(auth) { BaseUrl = server.Url + "1/", StreamingUrl = server.Url + "1/", UserStreamUrl = server.Url + "2/" };
+            return new TwitterContext(auth) { BaseUrl = server.Url + "1/", StreamingUrl = server.Url + "1/", UserStreamUrl = server.Url + "2/", SiteStreamUrl = server.Url + "2b/" };
         }
 
         static void Post(TwitterContext ctx, string text)
@@ -83,6 +83,7 @@ namespace LinqToTwitter.Tests
             using (var server = new ApiServer.ApiServer("key", "secret").Start())
             {
                 var ctx = SignedContext(server, server.IssueToken(true, "1", "alice"));
+                foreach (var text in new[] { "linq first", "nothing tracked", "twitter second", "linq third" }) Post(ctx, text);
                 var messages = new List<string>();
                 var closed = new ManualResetEvent(false);
 
@@ -104,7 +105,7 @@ namespace LinqToTwitter.Tests
                 Assert.True(closed.WaitOne(10000));
                 Thread.Sleep(200);
                 Assert.Equal(3, messages.Count);
-                Assert.Contains("\"text\":\"twitter 2\"", messages[1]);
+                Assert.Contains("\"text\":\"twitter second\"", messages[1]);
                 Assert.Equal("linq,twitter", Streaming_Accessor.AttachShadow(stream).Track);
                 Assert.True(TwitterExecute_Accessor.AttachShadow(ctx.TwitterExecutor).CloseStream);
                 Assert.Equal("GET /1/statuses/filter.json", server.Requests.Last());
@@ -147,6 +148,53 @@ namespace LinqToTwitter.Tests
                 Assert.Contains("\"text\":\"bob while streaming\"", messages[3]);
                 Assert.True(alice.TwitterExecutor.CloseStream);
             }
+        }
+
+        [Fact]
+        public void EachStreamWritesItsShareOfTheKeptStatusesSignedOrSignedInWithAPassword()
+        {
+            using (var server = new ApiServer.ApiServer("key", "secret").Start())
+            {
+                var alice = server.IssueToken(true, "1", "alice");
+                foreach (var text in new[] { "hello", "hello again", "RT @alice hello", "see http://a.example" }) Post(SignedContext(server, alice), text);
+                Post(SignedContext(server, server.IssueToken(true, "2", "bob")), "bob here");
+                new XAuthAuthorizer
+                {
+                    Credentials = new XAuthCredentials { ConsumerKey = "key", ConsumerSecret = "secret", UserName = "dora", Password = "pw" },
+                    OAuthAccessTokenUrl = server.Url + "oauth/access_token"
+                }.Authorize();
+
+                Assert.Contains("\"text\":\"hello\"", First(server, alice, ctx => ctx.Streaming.Where(s => s.Type == StreamingType.Firehose).SingleOrDefault()));
+                Assert.Contains("\"text\":\"hello again\"", First(server, alice, ctx => ctx.Streaming.Where(s => s.Type == StreamingType.Sample).SingleOrDefault()));
+                Assert.Contains("\"text\":\"RT @alice hello\"", First(server, alice, ctx => ctx.Streaming.Where(s => s.Type == StreamingType.Retweet).SingleOrDefault()));
+                Assert.Contains("\"text\":\"see http://a.example\"", First(server, alice, ctx => ctx.Streaming.Where(s => s.Type == StreamingType.Links).SingleOrDefault()));
+                Assert.Contains("\"text\":\"bob here\"", First(server, alice, ctx => ctx.Streaming.Where(s => s.Type == StreamingType.Filter && s.Follow == "2").SingleOrDefault()));
+                Assert.Contains("\"text\":\"bob here\"", First(server, alice, ctx => ctx.UserStream.Where(s => s.Type == UserStreamType.Site && s.Follow == "2").SingleOrDefault()));
+                Assert.Contains("\"text\":\"hello\"", First(server, alice, ctx =>
+                {
+                    ctx.TwitterExecutor.StreamingUserName = "dora";
+                    ctx.TwitterExecutor.StreamingPassword = "pw";
+                    ctx.Streaming.Where(s => s.Type == StreamingType.Firehose).SingleOrDefault();
+                }));
+            }
+        }
+
+        /// <summary>The first message of the stream that open starts on a fresh context signed with the token; the stream is then closed.</summary>
+        static string First(ApiServer.ApiServer server, ApiServer.TokenInfo token, Action<TwitterContext> open)
+        {
+            var ctx = SignedContext(server, token);
+            string first = null;
+            var received = new ManualResetEvent(false);
+            ctx.TwitterExecutor.StreamingCallback = content =>
+            {
+                if (first != null) return;
+                first = content.Content;
+                StreamContent_Accessor.AttachShadow(content).CloseStream();
+                received.Set();
+            };
+            open(ctx);
+            Assert.True(received.WaitOne(10000));
+            return first;
         }
 
         static int Count(List<string> messages)

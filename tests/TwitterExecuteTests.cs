@@ -171,16 +171,16 @@ namespace LinqToTwitter.Tests
         }
 
         [Fact]
-        public void MediaUploadSendsThePictureWithTheStatus()
+        public void MediaUploadSendsThePicturesWithTheStatus()
         {
             byte[] picture = Enumerable.Range(0, 5000).Select(i => (byte)(i % 251)).ToArray();
-            var media = new List<Media> { new Media { Data = picture, FileName = "pic.jpg", ContentType = MediaContentType.JPEG } };
+            var media = new List<Media> { new Media { Data = new byte[] { 1, 2 }, FileName = "first.png", ContentType = MediaContentType.PNG }, new Media { Data = picture, FileName = "pic.jpg", ContentType = MediaContentType.JPEG } };
 
             string body = shadow.PostMedia(server.Url + "1/statuses/update_with_media.json",
                 new Dictionary<string, string> { { "status", "Look #linq" } }, media, new StatusRequestProcessor<Status>());
 
             var status = (Dictionary<string, object>)new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(body);
-            var mediaUrl = (string)((Dictionary<string, object>)((object[])((Dictionary<string, object>)status["entities"])["media"])[0])["media_url"];
+            var mediaUrl = (string)((Dictionary<string, object>)((object[])((Dictionary<string, object>)status["entities"])["media"])[1])["media_url"];
             Assert.Equal("Look #linq", status["text"]);
             Assert.EndsWith("/pic.jpg", mediaUrl);
             Assert.Equal(picture, server.MediaFiles[mediaUrl]);

@@ -188,6 +188,7 @@ namespace LinqToTwitter.Tests
                 Assert.True(target.Following);
                 Assert.Null(target.NotificationsEnabled);
                 Assert.Null(target.Blocking);
+                Assert.Null(bobCtx.Friendship.Where(f => f.Type == FriendshipType.Show && f.SourceScreenName == "alice" && f.TargetScreenName == "bob").Single().SourceRelationship.NotificationsEnabled);
             }
         }
 

@@ -27,6 +27,8 @@ namespace ApiServer
         public string Path { get; }
         /// <summary>True where the endpoint answers unsigned requests too.</summary>
         public bool Anonymous { get; set; }
+        /// <summary>True where the endpoint takes basic authentication too (a user whose password the xAuth sign-in keeps).</summary>
+        public bool Basic { get; set; }
     }
 
     /// <summary>A token the server issued, with the user it stands for.</summary>
@@ -47,9 +49,8 @@ namespace ApiServer
         public string Path { get; set; }
         public NameValueCollection Query { get; set; }
         public NameValueCollection Form { get; set; }
-        public Dictionary<string, byte[]> Files { get; set; }
-        /// <summary>The file name each multipart file was sent with, by field name.</summary>
-        public Dictionary<string, string> FileNames { get; set; } = new Dictionary<string, string>();
+        /// <summary>The multipart files in the order sent: field name, file name and bytes.</summary>
+        public List<Tuple<string, string, byte[]>> Files { get; set; }
         public Dictionary<string, string> Args { get; set; }
         public Dictionary<string, string> OAuth { get; set; }
         /// <summary>The token the request was signed with, or null when it was unsigned.</summary>
@@ -200,8 +201,13 @@ namespace ApiServer
                     request.Args[name] = HttpUtility.UrlDecode(match.Groups[name].Value);
 
                 string failure = Authenticate(request);
+                if (failure == null && request.Token == null && route.Item1.Basic) request.Token = BasicUser(request);
                 if (failure != null || ((request.Token == null || !request.Token.IsAccess) && !route.Item1.Anonymous))
-                    return ApiResponse.Error(401, request.Path, failure ?? "Could not authenticate you.");
+                {
+                    var refused = ApiResponse.Error(401, request.Path, failure ?? "Could not authenticate you.");
+                    if (route.Item1.Basic) refused.Headers["WWW-Authenticate"] = "Basic realm=\"Streams\"";
+                    return refused;
+                }
                 return (ApiResponse)route.Item3.Invoke(this, new object[] { request });
             }
             return ApiResponse.Error(404, request.Path, "Sorry, that page does not exist");
@@ -217,7 +223,7 @@ namespace ApiServer
                 Path = http.Url.AbsolutePath,
                 Query = HttpUtility.ParseQueryString(http.Url.Query),
                 Form = new NameValueCollection(),
-                Files = new Dictionary<string, byte[]>(),
+                Files = new List<Tuple<string, string, byte[]>>(),
                 Args = new Dictionary<string, string>(),
                 OAuth = new Dictionary<string, string>()
             };
@@ -252,10 +258,7 @@ namespace ApiServer
                 if (content.EndsWith("\r\n")) content = content.Substring(0, content.Length - 2);
                 var name = Regex.Match(head, "name=\"([^\"]*)\"").Groups[1].Value;
                 if (head.Contains("filename="))
-                {
-                    request.Files[name] = latin.GetBytes(content);
-                    request.FileNames[name] = Regex.Match(head, "filename=\"([^\"]*)\"").Groups[1].Value;
-                }
+                    request.Files.Add(Tuple.Create(name, Regex.Match(head, "filename=\"([^\"]*)\"").Groups[1].Value, latin.GetBytes(content)));
                 else
                     request.Form[name] = Encoding.UTF8.GetString(latin.GetBytes(content));
             }

@@ -1,14 +1,12 @@
 // Part of the web API stand-in (see ApiServer.cs): the endpoints that the executor's requests reach first. Saved
 // searches are kept per user (what create stores is what the list then returns, counted against the user's rate
 // limit); a profile image upload keeps the file it received, a status posted with a picture joins the statuses of
-// RoutesStatus.cs with the picture as its media; the filter stream writes one message per line for
-// the terms it tracks until the client closes it.
+// RoutesStatus.cs with each picture as a media entity of its own.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Security;
-using System.Threading;
 using System.Web.Script.Serialization;
 
 namespace ApiServer
@@ -72,83 +70,49 @@ namespace ApiServer
         [Route("POST", "/1/account/update_profile_image.xml")]
         ApiResponse UpdateProfileImage(ApiRequest r)
         {
-            byte[] image;
-            if (!r.Files.TryGetValue("image", out image) || image.Length == 0)
+            var image = r.Files.FirstOrDefault(f => f.Item1 == "image");
+            if (image == null || image.Item3.Length == 0)
                 return ApiResponse.Error(403, r.Path, "There was a problem with your picture. Probably too big.");
-            string fileName = r.FileNames["image"];
-            lock (sync) ProfileImages[r.Token.UserId] = Tuple.Create(fileName, image);
+            string fileName = image.Item2;
+            lock (sync) ProfileImages[r.Token.UserId] = Tuple.Create(fileName, image.Item3);
             return ApiResponse.Xml("<user><id>" + r.Token.UserId + "</id><screen_name>" + SecurityElement.Escape(r.Token.ScreenName) +
                                    "</screen_name><profile_image_url>" + Url + "profile_images/" + r.Token.UserId + "/" +
                                    Uri.EscapeDataString(fileName) + "</profile_image_url></user>");
         }
 
         /// <summary>
-        /// Keeps a status like the update endpoint does (RoutesStatus.cs), with the uploaded picture as its media
-        /// entity; the picture's bytes are kept under its media URL.
+        /// Keeps a status like the update endpoint does (RoutesStatus.cs), with each uploaded picture as a media
+        /// entity of its own ID; the pictures' bytes are kept under their media URLs.
         /// </summary>
         [Route("POST", "/1/statuses/update_with_media.json")]
         ApiResponse StatusUpdateWithMedia(ApiRequest r)
         {
             string text = r["status"];
-            byte[] picture;
+            var pictures = r.Files.Where(f => f.Item1 == "media[]").ToList();
             if (string.IsNullOrEmpty(text)) return ApiResponse.Error(403, r.Path, "Missing required parameter: status.");
-            if (!r.Files.TryGetValue("media[]", out picture)) return ApiResponse.Error(403, r.Path, "Missing required parameter: media.");
+            if (pictures.Count == 0) return ApiResponse.Error(403, r.Path, "Missing required parameter: media.");
             Dictionary<string, object> status;
             lock (statuses)
             {
                 ulong id = ++lastStatusId;
-                string mediaUrl = Url + "media/" + id + "/" + Uri.EscapeDataString(r.FileNames["media[]"]);
                 Dictionary<string, object> entities = StatusEntities(text);
-                entities["media"] = new List<object>
+                entities["media"] = pictures.Select(picture =>
                 {
-                    new Dictionary<string, object> { { "id", id }, { "media_url", mediaUrl }, { "type", "photo" }, { "indices", new[] { text.Length, text.Length } } }
-                };
+                    ulong mediaId = ++lastStatusId;
+                    string mediaUrl = Url + "media/" + mediaId + "/" + Uri.EscapeDataString(picture.Item2);
+                    MediaFiles[mediaUrl] = picture.Item3;
+                    return new Dictionary<string, object> { { "id", mediaId }, { "media_url", mediaUrl }, { "type", "photo" }, { "indices", new[] { text.Length, text.Length } } };
+                }).ToList();
                 status = new Dictionary<string, object>
                 {
                     { "id", id }, { "created_at", DateTime.UtcNow.ToString("ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture) },
                     { "text", text }, { "source", "web" }, { "truncated", false }, { "favorited", false }, { "retweeted", false }, { "retweet_count", 0 },
                     { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName }, { "name", r.Token.ScreenName } } },
-                    { "entities", entities }
+                    { "entities", entities }, { "lang", AccountSettings(r.Token.UserId)["language"] }, { "geo", StatusGeo(r) }
                 };
                 statuses.Insert(0, status);
-                MediaFiles[mediaUrl] = picture;
             }
             return ApiResponse.Json(new JavaScriptSerializer().Serialize(status));
-        }
-
-        /// <summary>Writes a message for each tracked term in turn, one per line, until the client closes the stream.</summary>
-        [Route("GET", "/1/statuses/filter.json")]
-        ApiResponse FilterStream(ApiRequest r)
-        {
-            string[] terms = (r["track"] ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            if (terms.Length == 0)
-                return ApiResponse.Error(406, r.Path, "Parameter track item index 0 too short: ");
-
-            var http = r.Context.Response;
-            http.StatusCode = 200;
-            http.ContentType = "application/json; charset=utf-8";
-            http.SendChunked = true;
-            var json = new JavaScriptSerializer();
-            try
-            {
-                for (int id = 1; id <= 10000; id++)
-                {
-                    string message = json.Serialize(new Dictionary<string, object>
-                    {
-                        { "id", id },
-                        { "text", terms[(id - 1) % terms.Length] + " " + id },
-                        { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName } } }
-                    });
-                    StreamLine(http, message);
-                    Thread.Sleep(20);
-                }
-                http.OutputStream.Close();
-            }
-            catch (Exception)
-            {
-                http.Abort();
-            }
-            return null;
         }
     }
 }

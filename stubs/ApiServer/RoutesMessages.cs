@@ -77,6 +77,29 @@ namespace ApiServer
             return ApiResponse.Xml(DirectMessageXml(message));
         }
 
+        [Route("GET", "/1/direct_messages.xml")]
+        [Route("GET", "/1/direct_messages/sent.xml")]
+        ApiResponse DirectMessageList(ApiRequest r)
+        {
+            string side = r.Path.EndsWith("/sent.xml") ? "sender_id" : "recipient_id";
+            ulong sinceId = r["since_id"] == null ? 0 : ulong.Parse(r["since_id"]), maxId = r["max_id"] == null ? ulong.MaxValue : ulong.Parse(r["max_id"]);
+            int count = r["count"] == null ? 20 : int.Parse(r["count"]), page = r["page"] == null ? 1 : int.Parse(r["page"]);
+            List<Dictionary<string, string>> found;
+            lock (directMessages)
+                found = directMessages.Where(m => m[side] == r.Token.UserId && ulong.Parse(m["id"]) > sinceId && ulong.Parse(m["id"]) <= maxId)
+                    .Reverse().Skip((page - 1) * count).Take(count).ToList();
+            return ApiResponse.Xml("<direct-messages type=\"array\">" + string.Concat(found.Select(DirectMessageXml)) + "</direct-messages>");
+        }
+
+        [Route("GET", "/1/direct_messages/show/{id}.xml")]
+        ApiResponse DirectMessageShow(ApiRequest r)
+        {
+            Dictionary<string, string> message;
+            lock (directMessages)
+                message = directMessages.FirstOrDefault(m => m["id"] == r["id"] && (m["sender_id"] == r.Token.UserId || m["recipient_id"] == r.Token.UserId));
+            return message == null ? ApiResponse.Error(404, r.Path, "No direct message with that ID found.") : ApiResponse.Xml(DirectMessageXml(message));
+        }
+
         [Route("POST", "/1/direct_messages/destroy/{id}.xml")]
         ApiResponse DirectMessageDestroy(ApiRequest r)
         {
@@ -233,6 +256,96 @@ namespace ApiServer
                     if (r.Path.EndsWith("/create.xml")) list.Subscribers.Add(r.Token.UserId); else list.Subscribers.Remove(r.Token.UserId);
                 return null;
             });
+        }
+
+        /// <summary>The lists the viewer may see (public ones and its own) that pass the filter.</summary>
+        List<MessagesList> ListsSeen(string viewerId, Func<MessagesList, bool> filter)
+        {
+            lock (lists) return lists.Where(l => (l.Mode == "public" || l.OwnerId == viewerId) && filter(l)).ToList();
+        }
+
+        /// <summary>A user's lists: those it owns, those it belongs to (only the signer's with filter_to_owned_lists), those it subscribes to, or all it owns or subscribes to.</summary>
+        [Route("GET", "/1/lists.xml")]
+        [Route("GET", "/1/lists/all.xml")]
+        [Route("GET", "/1/lists/memberships.xml")]
+        [Route("GET", "/1/lists/subscriptions.xml")]
+        ApiResponse ListsOfUser(ApiRequest r)
+        {
+            var user = MessagesUser(r["user_id"] ?? r["screen_name"]);
+            if (user == null) return ApiResponse.Error(404, r.Path, "User not found.");
+            string id = user.UserId, viewer = r.Token.UserId;
+            Func<MessagesList, bool> filter =
+                r.Path.EndsWith("/all.xml") ? l => l.OwnerId == id || l.Subscribers.Contains(id)
+                : r.Path.EndsWith("/memberships.xml") ? l => l.Members.Contains(id) && (r["filter_to_owned_lists"] != "true" || l.OwnerId == viewer)
+                : r.Path.EndsWith("/subscriptions.xml") ? l => l.Subscribers.Contains(id)
+                : (Func<MessagesList, bool>)(l => l.OwnerId == id);
+            return ApiResponse.Xml("<lists_list><lists type=\"array\">" + string.Concat(ListsSeen(viewer, filter).Select(l => ListXml(l, viewer))) +
+                                   "</lists><next_cursor>0</next_cursor><previous_cursor>0</previous_cursor></lists_list>");
+        }
+
+        /// <summary>Runs read on the list the request names when the requester may see it (a public list, or its own).</summary>
+        ApiResponse ListRead(ApiRequest r, Func<MessagesList, ApiResponse> read)
+        {
+            return ListChange(r, false, list => list.Mode == "public" || list.OwnerId == r.Token.UserId ? read(list) : ApiResponse.Error(404, r.Path, "The specified list was not found."));
+        }
+
+        [Route("GET", "/1/lists/show.xml")]
+        ApiResponse ListShow(ApiRequest r) { return ListRead(r, list => null); }
+
+        /// <summary>The statuses of a list's members that RoutesStatus.cs keeps, newest first, within since_id, max_id, per_page and page.</summary>
+        [Route("GET", "/1/lists/statuses.xml")]
+        ApiResponse ListStatuses(ApiRequest r)
+        {
+            ulong sinceId = r["since_id"] == null ? 0 : ulong.Parse(r["since_id"]), maxId = r["max_id"] == null ? ulong.MaxValue : ulong.Parse(r["max_id"]);
+            int count = r["per_page"] == null ? 20 : int.Parse(r["per_page"]), page = r["page"] == null ? 1 : int.Parse(r["page"]);
+            return ListRead(r, list =>
+            {
+                List<Dictionary<string, object>> found;
+                lock (statuses)
+                    lock (lists)
+                        found = statuses.Where(s => list.Members.Contains(StatusAuthor(s)) && (ulong)s["id"] > sinceId && (ulong)s["id"] <= maxId)
+                            .Skip((page - 1) * count).Take(count).ToList();
+                return ApiResponse.Xml("<statuses type=\"array\">" + string.Concat(found.Select(s => ListXmlOf("status", s))) + "</statuses>");
+            });
+        }
+
+        [Route("GET", "/1/lists/members.xml")]
+        [Route("GET", "/1/lists/subscribers.xml")]
+        ApiResponse ListUsers(ApiRequest r)
+        {
+            return ListRead(r, list =>
+            {
+                List<string> ids;
+                lock (lists) ids = (r.Path.EndsWith("/members.xml") ? list.Members : list.Subscribers).ToList();
+                return ApiResponse.Xml("<users_list><users type=\"array\">" + string.Concat(ids.Select(id => MessagesUserXml("user", id))) +
+                                       "</users><next_cursor>0</next_cursor><previous_cursor>0</previous_cursor></users_list>");
+            });
+        }
+
+        [Route("GET", "/1/lists/members/show.xml")]
+        [Route("GET", "/1/lists/subscribers/show.xml")]
+        ApiResponse ListUserShow(ApiRequest r)
+        {
+            var user = MessagesUser(r["user_id"] ?? r["screen_name"]);
+            bool members = r.Path.StartsWith("/1/lists/members/");
+            return ListRead(r, list =>
+            {
+                lock (lists)
+                    if (user == null || !(members ? list.Members : list.Subscribers).Contains(user.UserId))
+                        return ApiResponse.Error(404, r.Path, members ? "The specified user is not a member of this list." : "The specified user is not a subscriber of this list.");
+                return ApiResponse.Xml(MessagesUserXml("user", user.UserId));
+            });
+        }
+
+        /// <summary>A kept status as XML: an element per field, a list's values as item elements.</summary>
+        static string ListXmlOf(string name, object value)
+        {
+            var fields = value as Dictionary<string, object>;
+            var items = value as System.Collections.IEnumerable;
+            string inner = fields != null ? string.Concat(fields.Select(f => ListXmlOf(f.Key, f.Value)))
+                : value is string || items == null ? SecurityElement.Escape(value is bool ? ((bool)value ? "true" : "false") : Convert.ToString(value, CultureInfo.InvariantCulture))
+                : string.Concat(items.Cast<object>().Select(item => ListXmlOf("item", item)));
+            return "<" + name + ">" + inner + "</" + name + ">";
         }
 
         // saved searches (RoutesExecute.cs keeps them and answers create)

@@ -3,9 +3,11 @@
 // keeps its callback; authorize (or authenticate) signs in the user the request names, gives the request token a
 // verifier, and shows it as a PIN or sends it to the callback; access_token exchanges a request token and its
 // verifier (once) for an access token of that user, or, with xAuth, a user name and password for one (the first
-// sign-in of a name keeps its password, later ones must give the same).
+// sign-in of a name keeps its password, later ones must give the same, and so must the basic authentication that
+// the streams take).
 using System;
 using System.Collections.Generic;
+using System.Text;
 
 namespace ApiServer
 {
@@ -85,6 +87,17 @@ namespace ApiServer
             TokenInfo access = IssueToken(true, userId, screenName);
             return ApiResponse.Text("oauth_token=" + Encode(access.Token) + "&oauth_token_secret=" + Encode(access.Secret) +
                                     "&user_id=" + Encode(userId) + "&screen_name=" + Encode(screenName));
+        }
+
+        /// <summary>The user that a basic Authorization header names, when its password is the one the xAuth sign-in kept; else null.</summary>
+        TokenInfo BasicUser(ApiRequest r)
+        {
+            string header = r.Context.Request.Headers["Authorization"], kept;
+            if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase)) return null;
+            string[] pair = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(new[] { ':' }, 2);
+            lock (passwords)
+                if (pair.Length < 2 || !passwords.TryGetValue(pair[0], out kept) || kept != pair[1]) return null;
+            return new TokenInfo { IsAccess = true, UserId = UserIdOf(pair[0]), ScreenName = pair[0] };
         }
 
         /// <summary>The ID of a user, given at the first sign-in of the name.</summary>

@@ -1,5 +1,7 @@
 // Part of the web API stand-in (see ApiServer.cs): the search endpoint. It searches the statuses that the status
-// endpoints keep (RoutesStatus.cs) for the query's words, phrases, people, hash tags and filters, and pages them.
+// endpoints keep (RoutesStatus.cs) for the query's words, phrases, people, hash tags and filters (OR binding the
+// terms on either side of it), their language (lang) and the point they were posted from (geocode), and pages them;
+// a reply's entry names the known user its leading @name addresses.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -24,26 +26,36 @@ namespace ApiServer
             ulong maxId = r["max_id"] == null ? ulong.MaxValue : ulong.Parse(r["max_id"]);
             DateTime until = r["until"] == null ? DateTime.MaxValue : DateTime.Parse(r["until"], CultureInfo.InvariantCulture).AddDays(1);
 
-            // alternatives joined by OR, each a list of terms that must all hold
-            var alternatives = new List<List<string>> { new List<string>() };
+            // terms that must all hold, each with the alternatives that OR binds to it
+            var terms = new List<List<string>>();
+            bool or = false;
             foreach (Match term in Regex.Matches(q, "\"[^\"]*\"|\\S+"))
-                if (term.Value == "OR") alternatives.Add(new List<string>());
-                else alternatives.Last().Add(term.Value);
+                if (term.Value == "OR" && terms.Count > 0) or = true;
+                else
+                {
+                    if (or) terms.Last().Add(term.Value); else terms.Add(new List<string> { term.Value });
+                    or = false;
+                }
+            string[] geocode = (r["geocode"] ?? "").Split(',');
 
             List<Dictionary<string, object>> found;
             lock (statuses)
                 found = statuses.Where(s => (ulong)s["id"] > sinceId && (ulong)s["id"] <= maxId && Created(s) < until &&
-                                            alternatives.Any(terms => terms.All(term => Matches(s, term)))).ToList();
+                                            (r["lang"] == null || (string)s["lang"] == r["lang"]) && (geocode.Length != 3 || Within(s, geocode)) &&
+                                            terms.All(alternatives => alternatives.Any(term => Matches(s, term)))).ToList();
 
             var results = found.Skip((page - 1) * rpp).Take(rpp).Select(s =>
             {
                 var user = (Dictionary<string, object>)s["user"];
+                var to = MessagesUser(Regex.Match((string)s["text"], @"^@(\w+)").Groups[1].Value);
                 return new Dictionary<string, object>
                 {
+                    { "to_user", to == null ? null : to.ScreenName }, { "to_user_id", to == null ? null : to.UserId },
+                    { "to_user_id_str", to == null ? null : to.UserId }, { "to_user_name", to == null ? null : to.ScreenName }, { "geo", s["geo"] },
                     { "id", s["id"] }, { "id_str", s["id"].ToString() }, { "text", s["text"] }, { "source", s["source"] },
                     { "created_at", Created(s).ToString("ddd, dd MMM yyyy HH:mm:ss +0000", CultureInfo.InvariantCulture) },
                     { "from_user", user["screen_name"] }, { "from_user_id", user["id"] }, { "from_user_id_str", user["id"].ToString() },
-                    { "from_user_name", user["name"] }, { "iso_language_code", r["lang"] ?? "en" }, { "entities", s["entities"] },
+                    { "from_user_name", user["name"] }, { "iso_language_code", s["lang"] }, { "entities", s["entities"] },
                     { "metadata", new Dictionary<string, object> { { "result_type", r["result_type"] ?? "recent" }, { "recent_retweets", s["retweet_count"] } } }
                 };
             }).ToList();
@@ -62,6 +74,18 @@ namespace ApiServer
         static DateTime Created(Dictionary<string, object> status)
         {
             return DateTime.ParseExact((string)status["created_at"], "ddd MMM dd HH:mm:ss +0000 yyyy", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Whether a status was posted within the radius (mi or km) of the point of a geocode (latitude, longitude, radius).</summary>
+        static bool Within(Dictionary<string, object> status, string[] geocode)
+        {
+            var point = status["geo"] == null ? null : (double[])((Dictionary<string, object>)status["geo"])["coordinates"];
+            if (point == null) return false;
+            double lat = double.Parse(geocode[0], CultureInfo.InvariantCulture) * Math.PI / 180, lon = double.Parse(geocode[1], CultureInfo.InvariantCulture) * Math.PI / 180;
+            double lat2 = point[1] * Math.PI / 180, lon2 = point[0] * Math.PI / 180;
+            double km = 6371 * Math.Acos(Math.Min(1, Math.Sin(lat) * Math.Sin(lat2) + Math.Cos(lat) * Math.Cos(lat2) * Math.Cos(lon2 - lon)));
+            string radius = geocode[2];
+            return km <= double.Parse(radius.Substring(0, radius.Length - 2), CultureInfo.InvariantCulture) * (radius.EndsWith("mi") ? 1.609344 : 1);
         }
 
         /// <summary>Whether a status holds one term of a query: a word, a "phrase", -word, from:, to:, since:, filter:links.</summary>

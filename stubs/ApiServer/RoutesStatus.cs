@@ -1,6 +1,8 @@
 // Part of the web API stand-in (see ApiServer.cs): the status endpoints. A status posted to update is kept, with
-// the user who signed the request and the entities its text holds (the users it names who hold a token here, its
-// hash tags and its links); the timelines and show answer from the statuses kept, newest first.
+// the user who signed the request, the entities its text holds (the users it names who hold a token here, its
+// hash tags and its links), the user's language setting and the point it was posted from (lat and long); the
+// timelines and show answer from the statuses kept, newest first, the home timeline with the signer's own and
+// those of the users it follows.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -29,7 +31,7 @@ namespace ApiServer
                     { "text", text }, { "source", "web" }, { "truncated", false },
                     { "in_reply_to_status_id", r["in_reply_to_status_id"] }, { "favorited", false }, { "retweeted", false }, { "retweet_count", 0 },
                     { "user", new Dictionary<string, object> { { "id", r.Token.UserId }, { "screen_name", r.Token.ScreenName }, { "name", r.Token.ScreenName } } },
-                    { "entities", StatusEntities(text) }
+                    { "entities", StatusEntities(text) }, { "lang", AccountSettings(r.Token.UserId)["language"] }, { "geo", StatusGeo(r) }
                 };
                 statuses.Insert(0, status);
             }
@@ -37,7 +39,11 @@ namespace ApiServer
         }
 
         [Route("GET", "/1/statuses/home_timeline.json")]
-        ApiResponse StatusHomeTimeline(ApiRequest r) { return StatusTimeline(r, status => true); }
+        ApiResponse StatusHomeTimeline(ApiRequest r)
+        {
+            List<string> friends = SocialIds(k => k.Item2, k => k.Item1 == r.Token.UserId);
+            return StatusTimeline(r, status => StatusAuthor(status) == r.Token.UserId || friends.Contains(StatusAuthor(status)));
+        }
 
         [Route("GET", "/1/statuses/user_timeline.json")]
         ApiResponse StatusUserTimeline(ApiRequest r)
@@ -91,6 +97,21 @@ namespace ApiServer
                     .Select(m => new Dictionary<string, object> { { "text", m.Groups[1].Value }, { "indices", Indices(m) } }).ToList() },
                 { "urls", Regex.Matches(text, @"https?://(\S+)").Cast<Match>()
                     .Select(m => new Dictionary<string, object> { { "url", m.Value }, { "display_url", m.Groups[1].Value }, { "expanded_url", m.Value }, { "indices", Indices(m) } }).ToList() }
+            };
+        }
+
+        static string StatusAuthor(Dictionary<string, object> status)
+        {
+            return (string)((Dictionary<string, object>)status["user"])["id"];
+        }
+
+        /// <summary>The point (lat and long) a status is posted from, as GeoJSON (longitude first), or null.</summary>
+        static Dictionary<string, object> StatusGeo(ApiRequest r)
+        {
+            if (r["lat"] == null || r["long"] == null) return null;
+            return new Dictionary<string, object>
+            {
+                { "type", "Point" }, { "coordinates", new[] { double.Parse(r["long"], CultureInfo.InvariantCulture), double.Parse(r["lat"], CultureInfo.InvariantCulture) } }
             };
         }
 

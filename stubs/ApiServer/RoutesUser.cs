@@ -99,7 +99,7 @@ namespace ApiServer
                 if (r["retweets"] != null) settings[0] = r["retweets"] == "true";
                 if (r["device"] != null) settings[1] = r["device"] == "true";
             }
-            return ApiResponse.Xml(SocialRelationshipXml(r.Token, user));
+            return ApiResponse.Xml(SocialRelationshipXml(r.Token, user, r.Token));
         }
 
         [Route("GET", "/1/friendships/show.xml")]
@@ -108,11 +108,11 @@ namespace ApiServer
             var source = r["source_id"] == null && r["source_screen_name"] == null ? r.Token : SocialFind(r, "source_");
             var target = SocialFind(r, "target_");
             if (source == null || target == null) return SocialNoUser(r);
-            return ApiResponse.Xml(SocialRelationshipXml(source, target));
+            return ApiResponse.Xml(SocialRelationshipXml(source, target, r.Token));
         }
 
         /// <summary>The relationship of source and target; the source's own settings are known to the source only.</summary>
-        string SocialRelationshipXml(TokenInfo source, TokenInfo target)
+        string SocialRelationshipXml(TokenInfo source, TokenInfo target, TokenInfo viewer)
         {
             bool[] settings;
             lock (sync) socialFollows.TryGetValue(Tuple.Create(source.UserId, target.UserId), out settings);
@@ -124,7 +124,7 @@ namespace ApiServer
                 "<blocking>" + (own ? (SocialBlocks(me.UserId, other.UserId) ? "true" : "false") : "") + "</blocking>" +
                 "<want_retweets>" + (own && settings != null && settings[0] ? "true" : "false") + "</want_retweets>" +
                 "<can_dm>" + (SocialFollows(other.UserId, me.UserId) ? "true" : "false") + "</can_dm>";
-            return "<relationship><source>" + side(source, target, true) + "</source><target>" + side(target, source, false) + "</target></relationship>";
+            return "<relationship><source>" + side(source, target, source.UserId == viewer.UserId) + "</source><target>" + side(target, source, false) + "</target></relationship>";
         }
 
         [Route("POST", "/1/blocks/create/{id}.xml")]
