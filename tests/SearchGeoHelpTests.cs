@@ -67,6 +67,13 @@ namespace LinqToTwitter.Tests
                 Assert.Equal(new[] { 13, 29 }, new[] { entry.Entities.UrlMentions[0].Start, entry.Entities.UrlMentions[0].End });
                 Assert.Equal(ResultType.Recent, entry.MetaData.ResultType);
                 Assert.Equal(0ul, search.SinceIDResult);
+
+                server.AccountSettings("1001")["language"] = "de";
+                executor.ExecuteTwitter(server.Url + "1/statuses/update.json", new Dictionary<string, string> { { "status", "@alice linq danke" }, { "lat", "52.52" }, { "long", "13.4" } }, new StatusRequestProcessor<Status>());
+                var reply = (from s in context.Search
+                             where s.Type == SearchType.Search && s.Query == "linq" && s.WordOr == "danke is" && s.SearchLanguage == "de" && s.GeoCode == "52.5,13.4,5km"
+                             select s).Single().Results.Single();
+                Assert.Equal(new object[] { "@alice linq danke", "alice", 1001ul, 52.52 }, new object[] { reply.Text, reply.ToUser, reply.ToUserID, reply.Geo.Coordinates[0].Latitude });
             }
         }
 

@@ -1,7 +1,9 @@
 // Part of the web API stand-in (see ApiServer.cs): the direct message, favorites, list and saved search destroy endpoints.
 // Its users are the holders of the access tokens the server issued. The messages sent, the favorites marked on the
 // statuses that RoutesStatus.cs keeps, the lists with their members and subscribers that earlier requests made are
-// kept here (the saved searches are RoutesExecute.cs's), and every answer is computed from them.
+// kept here (the saved searches are RoutesExecute.cs's), and every answer is computed from them: the messages
+// received, sent or shown, and a user's lists, a list, its members' statuses, its members and subscribers (a
+// private list seen by its owner only).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
