@@ -50,12 +50,12 @@ namespace ApiServer
                 var to = MessagesUser(Regex.Match((string)s["text"], @"^@(\w+)").Groups[1].Value);
                 return new Dictionary<string, object>
                 {
-                    { "to_user", to == null ? null : to.ScreenName }, { "to_user_id", to == null ? null : to.UserId },
-                    { "to_user_id_str", to == null ? null : to.UserId }, { "to_user_name", to == null ? null : to.ScreenName }, { "geo", s["geo"] },
                     { "id", s["id"] }, { "id_str", s["id"].ToString() }, { "text", s["text"] }, { "source", s["source"] },
                     { "created_at", Created(s).ToString("ddd, dd MMM yyyy HH:mm:ss +0000", CultureInfo.InvariantCulture) },
                     { "from_user", user["screen_name"] }, { "from_user_id", user["id"] }, { "from_user_id_str", user["id"].ToString() },
                     { "from_user_name", user["name"] }, { "iso_language_code", s["lang"] }, { "entities", s["entities"] },
+                    { "to_user", to == null ? null : to.ScreenName }, { "to_user_id", to == null ? null : to.UserId },
+                    { "to_user_id_str", to == null ? null : to.UserId }, { "to_user_name", to == null ? null : to.ScreenName }, { "geo", s["geo"] },
                     { "metadata", new Dictionary<string, object> { { "result_type", r["result_type"] ?? "recent" }, { "recent_retweets", s["retweet_count"] } } }
                 };
             }).ToList();
