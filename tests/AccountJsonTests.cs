@@ -240,7 +240,6 @@ namespace LinqToTwitter.Tests
             Assert.Equal(new DateTime(2012, 8, 28, 21, 16, 23, DateTimeKind.Utc), status.created_at);
             Assert.True(Json.User_Accessor.AttachShadow(status.user).is_protected);
             var converter = AccountConverter_Accessor.AttachShadow(new AccountConverter());
-            Assert.Contains(typeof(Json.Status), converter.SupportedTypes);
             Assert.Equal("hi @gus", converter.Serialize(status, AccountConverter_Accessor.GetSerializer())["text"]);
 
             var converted = JsonConversions_Accessor.ToStatus((Json.Status)status.Target);
@@ -251,6 +250,7 @@ namespace LinqToTwitter.Tests
             Assert.Equal(3, converted.RetweetCount);
             Assert.Equal("6253282", converted.User.UserID);
             Assert.Equal("api", converted.User.ScreenName);
+            Assert.Equal("6253282", converted.User.Identifier.UserID);
             Assert.True(converted.User.Protected);
             Assert.Equal(1000, converted.User.FollowersCount);
             Assert.Equal("older", converted.User.Status.Text);

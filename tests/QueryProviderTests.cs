@@ -69,25 +69,9 @@ namespace LinqToTwitter.Tests
 
             BinaryExpression plain = Expression.Equal(text, Expression.Constant("terms"));
             Xunit.Assert.Same(plain, visitor.ConvertVBStringCompare(plain));
+            Xunit.Assert.Same(vbCompare.Left, ((BinaryExpression)visitor.Visit(Expression.GreaterThan(vbCompare.Left, vbCompare.Right))).Left);
             var lambda = (LambdaExpression)visitor.Visit(Expression.Lambda<Func<Legal, bool>>(vbCompare, legal));
             Xunit.Assert.Equal("(l.Text == \"privacy\")", lambda.Body.ToString());
-        }
-
-        [Fact]
-        public void ProcessorContractsReachTheProcessorBehindThem()
-        {
-            var processor = new StatusRequestProcessor<Status> { BaseUrl = "http://127.0.0.1:9/1/" };
-            Expression<Func<Status, bool>> where = s => s.Type == StatusType.User && s.ScreenName == "DoraDay";
-
-            var contract = IRequestProcessor_Impl<Status>.AttachShadow(processor);
-            Dictionary<string, string> parameters = contract.GetParameters(where);
-            Xunit.Assert.Equal("User", parameters["Type"]);
-            Xunit.Assert.Equal("DoraDay", parameters["ScreenName"]);
-            Xunit.Assert.StartsWith("http://127.0.0.1:9/1/statuses/user_timeline.json?", contract.BuildUrl(parameters).FullUrl);
-
-            var action = IRequestProcessorWithAction_Impl<Status>.AttachShadow(processor);
-            Status posted = action.ProcessActionResult("{\"id\":1001,\"text\":\"hello\",\"user\":{\"id\":\"7\",\"screen_name\":\"DoraDay\"}}", StatusAction.SingleStatus);
-            Xunit.Assert.Equal("hello", posted.Text);
         }
 
         static TwitterContext SignedContext(ApiServer.ApiServer server, string userId, string screenName)

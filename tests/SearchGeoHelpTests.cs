@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Linq;
@@ -49,7 +50,7 @@ namespace LinqToTwitter.Tests
             {
                 TwitterExecute executor;
                 var context = Context(server, out executor);
-                foreach (var text in new[] { "linq is #fun http://a.example", "linq elsewhere", "nothing here" })
+                foreach (var text in new[] { "linq is #fun http://a.example @alice", "linq elsewhere", "nothing here" })
                     executor.ExecuteTwitter(server.Url + "1/statuses/update.json", new Dictionary<string, string> { { "status", text } }, new StatusRequestProcessor<Status>());
 
                 var search = (from s in context.Search
@@ -60,10 +61,11 @@ namespace LinqToTwitter.Tests
                 Assert.Equal(10, search.ResultsPerPageResult);
                 Assert.Equal(1, search.PageResult);
                 var entry = search.Results.Single();
-                Assert.Equal("linq is #fun http://a.example", entry.Text);
+                Assert.Equal("linq is #fun http://a.example @alice", entry.Text);
                 Assert.Equal("alice", entry.FromUser);
                 Assert.Equal(1001ul, entry.FromUserID);
                 Assert.Equal("fun", entry.Entities.HashTagMentions.Single().Tag);
+                Assert.Equal(1001ul, entry.Entities.UserMentions.Single().Id);
                 Assert.Equal(new[] { 13, 29 }, new[] { entry.Entities.UrlMentions[0].Start, entry.Entities.UrlMentions[0].End });
                 Assert.Equal(ResultType.Recent, entry.MetaData.ResultType);
                 Assert.Equal(0ul, search.SinceIDResult);
@@ -78,9 +80,12 @@ namespace LinqToTwitter.Tests
                 TwitterExecute executor;
                 var context = Context(server, out executor);
 
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
                 var reverse = (from g in context.Geo
                                where g.Type == GeoType.Reverse && g.Latitude == 37.78 && g.Longitude == -122.4 && g.Accuracy == "1113.2" && g.MaxResults == 2
                                select g).Single();
+                CultureInfo.CurrentCulture = culture;
                 Assert.Equal(2, reverse.Places.Count);
                 var box = reverse.Places[0].BoundingBox;
                 Assert.Equal("Polygon", box.Type);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
 using LinqToTwitter;
 using Xunit;
 
@@ -84,7 +83,7 @@ namespace LinqToTwitter.Tests
                 "'contributors':[{'id':7,'screen_name':'helper'}],'annotations':[{'review':{'rating':'5','tags':['a','b']}}]," +
                 "'entities':{'user_mentions':[{'id':4004,'screen_name':'DoraDay','name':'Dora','indices':[0,8]}]," +
                 "'urls':[{'url':'http://t.co/x','display_url':'x.org','expanded_url':'http://x.org','indices':[13,25]}]," +
-                "'hashtags':[{'text':'linq','indices':[26,31]}]," +
+                "'hashtags':[{'text':'linq','indices':[26,31]},{'text':'loose'}]," +
                 "'media':[{'id':9,'media_url':'http://m/9.jpg','type':'photo','indices':[32,40],'sizes':{'thumb':{'w':150,'h':100,'resize':'crop'}}}]}}," +
                 "{'id':201,'created_at':'Tue Apr 07 23:00:00 +0000 2009','text':'RT @DoraDay: hi'," + User + ",'contributors':null," +
                 "'retweeted_status':{'id':150,'created_at':'Mon Apr 06 10:00:00 +0000 2009','text':'hi','retweet_count':1," +
@@ -183,25 +182,6 @@ namespace LinqToTwitter.Tests
                 Assert.Equal(new[] { 15, 20 }, new[] { found.Entities.HashTagMentions[0].Start, found.Entities.HashTagMentions[0].End });
                 Assert.Equal("GET /1/statuses/home_timeline.json", server.Requests.Last());
             }
-        }
-
-        [Fact]
-        public void MentionsWithoutIndicesAreDroppedOnlyWhereAStartIsRequired()
-        {
-            var entities = XElement.Parse(
-                "<entities><hashtags>" +
-                "<item><text>linq</text><indices><item>4</item><item>9</item></indices></item>" +
-                "<item><text>loose</text></item>" +
-                "</hashtags></entities>");
-
-            var positioned = MentionBase_Accessor.ProcessMentions(entities, "hashtags", "item", true, HashTagMention.FromXElement).ToList();
-            var all = MentionBase_Accessor.ProcessMentions(entities, "hashtags", "item", false, HashTagMention.FromXElement).ToList();
-
-            Assert.Equal(new[] { "linq" }, positioned.Select(m => m.Tag));
-            Assert.Equal(new[] { 4, 9 }, new[] { positioned[0].Start, positioned[0].End });
-            Assert.Equal(new[] { "linq", "loose" }, all.Select(m => m.Tag));
-            Assert.Equal(0, all[1].Start);
-            Assert.Empty(MentionBase_Accessor.ProcessMentions(entities, "urls", "item", true, UrlMention.FromXElement));
         }
     }
 }

@@ -48,7 +48,7 @@ namespace LinqToTwitter
                     if (!parameters.ContainsKey("ID"))
                         throw new ArgumentException("ID is required.", "ID");
                     ID = ulong.Parse(parameters["ID"]);
-                    return new Request(BaseUrl + "direct_messages/show/" + ID + ".xml");
+                    return new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "direct_messages/show.xml"));
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq.Expressions;
 
 namespace LinqToTwitter
@@ -73,12 +74,12 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// The value an expression evaluates to, as a string.
+        /// The value an expression evaluates to, as a string in the invariant culture.
         /// </summary>
         internal static string GetValueFromExpression(Expression expression)
         {
             object value = Evaluate(expression);
-            return value == null ? null : value.ToString();
+            return value == null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         static object Evaluate(Expression expression)

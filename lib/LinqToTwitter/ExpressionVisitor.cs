@@ -115,7 +115,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// A VB string comparison, CompareString(a, b, textCompare) op 0, as the plain comparison a op b.
+        /// A VB string comparison, CompareString(a, b, textCompare) = 0 or &lt;&gt; 0, as the plain comparison a == b or a != b;
+        /// other operators stay as they are, since strings have no &lt; or &gt;.
         /// </summary>
         protected BinaryExpression ConvertVBStringCompare(BinaryExpression exp)
         {
@@ -123,7 +124,8 @@ namespace LinqToTwitter
             var zero = exp.Right as ConstantExpression;
             if (call != null && call.Method.Name == "CompareString" &&
                 call.Method.DeclaringType.FullName == "Microsoft.VisualBasic.CompilerServices.Operators" &&
-                zero != null && Equals(zero.Value, 0))
+                zero != null && Equals(zero.Value, 0) &&
+                (exp.NodeType == ExpressionType.Equal || exp.NodeType == ExpressionType.NotEqual))
             {
                 return Expression.MakeBinary(exp.NodeType, call.Arguments[0], call.Arguments[1]);
             }

@@ -38,7 +38,7 @@ namespace LinqToTwitter
         {
             if (parameters.ContainsKey("ID"))
                 ID = parameters["ID"];
-            var req = new Request(BaseUrl + (string.IsNullOrEmpty(ID) ? "favorites.json" : "favorites/" + ID + ".json"));
+            var req = new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "favorites.json"));
             if (parameters.ContainsKey("Page"))
             {
                 Page = int.Parse(parameters["Page"]);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Json;
@@ -62,8 +63,8 @@ namespace LinqToTwitter
             string value;
             var geo = new Geo { Type = Type, Places = places };
             if (parameters.TryGetValue("ID", out value)) geo.ID = value;
-            if (parameters.TryGetValue("Latitude", out value)) geo.Latitude = double.Parse(value);
-            if (parameters.TryGetValue("Longitude", out value)) geo.Longitude = double.Parse(value);
+            if (parameters.TryGetValue("Latitude", out value)) geo.Latitude = double.Parse(value, CultureInfo.InvariantCulture);
+            if (parameters.TryGetValue("Longitude", out value)) geo.Longitude = double.Parse(value, CultureInfo.InvariantCulture);
             if (parameters.TryGetValue("Query", out value)) geo.Query = value;
             if (parameters.TryGetValue("IP", out value)) geo.IP = value;
             if (parameters.TryGetValue("Accuracy", out value)) geo.Accuracy = value;

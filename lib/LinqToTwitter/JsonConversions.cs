@@ -20,6 +20,7 @@ namespace LinqToTwitter
                 ID = id,
                 UserID = id,
                 ScreenName = user.screen_name,
+                Identifier = new UserIdentifier { ID = id, UserID = id, ScreenName = user.screen_name },
                 Name = user.name,
                 Location = user.location,
                 Description = user.description,

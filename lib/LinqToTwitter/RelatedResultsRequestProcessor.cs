@@ -40,7 +40,7 @@ namespace LinqToTwitter
             if (!parameters.ContainsKey("StatusID"))
                 throw new ArgumentException("StatusID is required.", "StatusID");
             StatusID = ulong.Parse(parameters["StatusID"], CultureInfo.InvariantCulture);
-            return new Request(BaseUrl + "related_results/show/" + StatusID + ".json");
+            return new Request(BuildUrlHelper.TransformParameterUrl(parameters, "StatusID", BaseUrl + "related_results/show.json"));
         }
 
         public List<T> ProcessResults(string responseJson)

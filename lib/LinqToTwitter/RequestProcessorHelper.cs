@@ -27,37 +27,20 @@ namespace LinqToTwitter
             if (binary == null)
             {
                 var member = expression as MemberExpression;
-                if (member != null && member.Type == typeof(bool) && IsEntityMember(member, entity, memberNames))
+                if (member != null && member.Type == typeof(bool) &&
+                    memberNames.Any(name => ExpressionTreeHelpers.IsSpecificMemberExpression(member, entity, name)))
                     parameters[member.Member.Name] = bool.TrueString;
                 return;
             }
             if (binary.NodeType == ExpressionType.Equal)
             {
-                if (!Add(binary.Left, binary.Right, entity, memberNames, parameters))
-                    Add(binary.Right, binary.Left, entity, memberNames, parameters);
+                string name = memberNames.FirstOrDefault(memberName => ExpressionTreeHelpers.IsMemberEqualsValueExpression(binary, entity, memberName));
+                if (name != null)
+                    parameters[name] = ExpressionTreeHelpers.GetValueFromEqualsExpression(binary, entity, name);
                 return;
             }
             Collect(binary.Left, entity, memberNames, parameters);
             Collect(binary.Right, entity, memberNames, parameters);
-        }
-
-        static bool Add(Expression side, Expression other, Type entity, string[] memberNames, Dictionary<string, string> parameters)
-        {
-            while (side.NodeType == ExpressionType.Convert) side = ((UnaryExpression)side).Operand;
-            var member = side as MemberExpression;
-            if (member == null || !IsEntityMember(member, entity, memberNames)) return false;
-            object value = Expression.Lambda(other).Compile().DynamicInvoke();
-            Type type = Nullable.GetUnderlyingType(member.Type) ?? member.Type;
-            if (value != null && type.IsEnum) value = Enum.ToObject(type, value);
-            parameters[member.Member.Name] = value == null ? null : value.ToString();
-            return true;
-        }
-
-        static bool IsEntityMember(MemberExpression member, Type entity, string[] memberNames)
-        {
-            return member.Expression is ParameterExpression &&
-                   member.Member.DeclaringType.IsAssignableFrom(entity) &&
-                   memberNames.Contains(member.Member.Name);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace LinqToTwitter
             if (!parameters.ContainsKey("ID") || string.IsNullOrEmpty(parameters["ID"]))
                 throw new ArgumentException("ID is required.", "ID");
             ID = parameters["ID"];
-            return new Request(BaseUrl + "saved_searches/show/" + ID + ".xml");
+            return new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "saved_searches/show.xml"));
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ namespace LinqToTwitter
             if (parameters.TryGetValue("WithLinks", out value) && (WithLinks = bool.Parse(value))) terms.Add("filter:links");
             if (parameters.TryGetValue("WithRetweets", out value) && (WithRetweets = bool.Parse(value))) terms.Add("include:retweets");
             if (parameters.TryGetValue("Since", out value))
-                terms.Add("since:" + (Since = DateTime.Parse(value)).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+                terms.Add("since:" + (Since = DateTime.Parse(value, CultureInfo.InvariantCulture)).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             if (terms.Count > 0) urlParams.Add(new QueryParameter("q", string.Join(" ", terms)));
 
             if (parameters.TryGetValue("GeoCode", out value)) urlParams.Add(new QueryParameter("geocode", GeoCode = value));
@@ -96,7 +96,7 @@ namespace LinqToTwitter
             if (parameters.TryGetValue("SinceID", out value)) urlParams.Add(new QueryParameter("since_id", (SinceID = ulong.Parse(value)).ToString()));
             if (parameters.TryGetValue("MaxID", out value)) urlParams.Add(new QueryParameter("max_id", (MaxID = ulong.Parse(value)).ToString()));
             if (parameters.TryGetValue("Until", out value))
-                urlParams.Add(new QueryParameter("until", (Until = DateTime.Parse(value)).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
+                urlParams.Add(new QueryParameter("until", (Until = DateTime.Parse(value, CultureInfo.InvariantCulture)).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)));
             if (parameters.TryGetValue("ResultType", out value))
                 urlParams.Add(new QueryParameter("result_type", (ResultType = RequestProcessorHelper.ParseQueryEnumType<ResultType>(value)).ToString().ToLowerInvariant()));
             if (parameters.TryGetValue("ShowUser", out value) && (ShowUser = bool.Parse(value))) urlParams.Add(new QueryParameter("show_user", "true"));
@@ -205,7 +205,7 @@ namespace LinqToTwitter
             {
                 UserMentions = Mentions(entities, "user_mentions", (item, m) => new UserMention
                 {
-                    Id = ULong(item, "id_str"), ScreenName = Text(item, "screen_name"), Name = Text(item, "name"), Start = m[0], End = m[1]
+                    Id = ULong(item, "id"), ScreenName = Text(item, "screen_name"), Name = Text(item, "name"), Start = m[0], End = m[1]
                 }),
                 UrlMentions = Mentions(entities, "urls", (item, m) => new UrlMention
                 {
@@ -214,7 +214,7 @@ namespace LinqToTwitter
                 HashTagMentions = Mentions(entities, "hashtags", (item, m) => new HashTagMention { Tag = Text(item, "text"), Start = m[0], End = m[1] }),
                 MediaMentions = Mentions(entities, "media", (item, m) => new MediaMention
                 {
-                    ID = ULong(item, "id_str"), Url = Text(item, "url"), DisplayUrl = Text(item, "display_url"), ExpandedUrl = Text(item, "expanded_url"),
+                    ID = ULong(item, "id"), Url = Text(item, "url"), DisplayUrl = Text(item, "display_url"), ExpandedUrl = Text(item, "expanded_url"),
                     MediaUrl = Text(item, "media_url"), MediaUrlHttps = Text(item, "media_url_https"), Type = Text(item, "type"), Indices = m
                 })
             };

@@ -88,7 +88,7 @@ namespace LinqToTwitter
         /// </summary>
         public Request BuildShowUrl(Dictionary<string, string> parameters)
         {
-            return BuildUrlParameters(WithoutID(parameters), BaseUrl + "statuses/show/" + ID + ".json");
+            return BuildUrlParameters(WithoutID(parameters), BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "statuses/show.json"));
         }
 
         public Request BuildUserUrl(Dictionary<string, string> parameters)
@@ -111,7 +111,7 @@ namespace LinqToTwitter
         /// </summary>
         public Request BuildRetweetsUrl(Dictionary<string, string> parameters)
         {
-            return BuildUrlParameters(WithoutID(parameters), BaseUrl + "statuses/retweets/" + ID + ".json");
+            return BuildUrlParameters(WithoutID(parameters), BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "statuses/retweets.json"));
         }
 
         public Request BuildRetweetedByMeUrl(Dictionary<string, string> parameters)

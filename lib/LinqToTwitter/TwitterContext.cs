@@ -27,6 +27,8 @@ namespace LinqToTwitter
             BaseUrl = "https://api.twitter.com/1/";
             SearchUrl = "http://search.twitter.com/";
             StreamingUrl = "https://stream.twitter.com/1/";
+            UserStreamUrl = "https://userstream.twitter.com/2/";
+            SiteStreamUrl = "https://sitestream.twitter.com/2b/";
         }
 
         public string BaseUrl { get; set; }
@@ -128,9 +130,9 @@ namespace LinqToTwitter
             return reqProc.ProcessActionResult(resultsJson, AccountAction.EndSession).EndSessionStatus;
         }
 
-        public string UserStreamUrl { get; set; } = "https://userstream.twitter.com/2/";
+        public string UserStreamUrl { get; set; }
 
-        public string SiteStreamUrl { get; set; } = "https://sitestream.twitter.com/2b/";
+        public string SiteStreamUrl { get; set; }
 
         public TwitterQueryable<Streaming> Streaming
         {
