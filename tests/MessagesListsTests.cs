@@ -81,6 +81,7 @@ namespace LinqToTwitter.Tests
                 Xunit.Assert.Equal(posted.StatusID, favorites[0].StatusID);
 
                 Status unmarked = Reported<Status>(cb => FavoritesExtensions_Accessor.DestroyFavorite(ctx, posted.StatusID, cb)).State;
+                Xunit.Assert.Equal(typeof(Status), unmarked.GetType());
                 Xunit.Assert.False(unmarked.Favorited);
                 Xunit.Assert.Equal(posted.StatusID, unmarked.StatusID);
                 Xunit.Assert.Empty(ctx.Favorites.Where(f => f.Type == FavoritesType.Favorites).ToList());

@@ -149,6 +149,7 @@ namespace LinqToTwitter.Tests
                 Xunit.Assert.Empty(query.ToList());
                 Xunit.Assert.True(done.WaitOne(10000));
                 Xunit.Assert.Equal("hello", received.Single().Text);
+                Xunit.Assert.Equal("hello", ctx.Status.Where(status => status.Type == StatusType.Home).ToList().Single().Text);
             }
         }
 

@@ -146,6 +146,16 @@ namespace LinqToTwitter.Tests
                 Assert.Contains("\"text\":\"alice before\"", messages[2]);
                 Assert.Contains("\"text\":\"bob while streaming\"", messages[3]);
                 Assert.True(alice.TwitterExecutor.CloseStream);
+
+                var reopened = new List<string>();
+                (from s in alice.UserStream where s.Type == UserStreamType.User && s.With == "user" select s)
+                    .StreamingCallback(content => { lock (reopened) reopened.Add(content.Content); received.Set(); }).SingleOrDefault();
+                Post(bob, "bob after close");
+                Post(alice, "alice after close");
+                while (Count(reopened) < 3) Assert.True(received.WaitOne(10000));
+                Thread.Sleep(200);
+                Assert.Equal(3, Count(reopened));
+                Assert.Contains("\"text\":\"alice after close\"", reopened[2]);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Threading;
 using LinqToTwitter;
 using Xunit;
 
@@ -144,22 +145,29 @@ namespace LinqToTwitter.Tests
                 Assert.False(updated.SourceRelationship.RetweetsWanted);
                 Assert.True(updated.SourceRelationship.NotificationsEnabled);
 
+                var done = new AutoResetEvent(false);
                 TwitterAsyncResponse<Friendship> asyncUpdate = null;
-                FriendshipExtensions_Accessor.UpdateFriendshipSettings(ctx, "bob", true, false, response => asyncUpdate = response);
+                FriendshipExtensions_Accessor.UpdateFriendshipSettings(ctx, "bob", true, false, response => { asyncUpdate = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
                 Assert.True(asyncUpdate.State.SourceRelationship.RetweetsWanted);
                 Assert.False(asyncUpdate.State.SourceRelationship.NotificationsEnabled);
 
                 TwitterAsyncResponse<User> destroyed = null;
-                FriendshipExtensions_Accessor.DestroyFriendship(ctx, "bob", null, null, response => destroyed = response);
+                FriendshipExtensions_Accessor.DestroyFriendship(ctx, "bob", null, null, response => { destroyed = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
                 Assert.Equal(TwitterErrorStatus.Success, destroyed.Status);
                 Assert.False(destroyed.State.Following);
                 Assert.Equal(0, destroyed.State.FollowersCount);
 
                 TwitterAsyncResponse<User> created = null;
-                FriendshipExtensions_Accessor.CreateFriendship(ctx, "2", null, null, false, response => created = response);
+                FriendshipExtensions_Accessor.CreateFriendship(ctx, "2", null, null, false, response => { created = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
                 Assert.True(created.State.Following);
                 Assert.True(ctx.User.Where(u => u.Type == UserType.Show && u.ScreenName == "bob").Single().Following);
                 Assert.False(FriendshipExtensions_Accessor.DestroyFriendship(ctx, null, "2", null).Following);
+                FriendshipExtensions_Accessor.DestroyFriendship(ctx, null, null, "nobody", response => { destroyed = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
+                Assert.Equal(TwitterErrorStatus.TwitterApiError, destroyed.Status);
 
                 Assert.Throws<ArgumentException>(() => ctx.CreateFriendship(null, null, "", false));
             }
@@ -205,7 +213,9 @@ namespace LinqToTwitter.Tests
                 Assert.Equal("3", carol.Identifier.UserID);
                 Assert.False(carol.Following);
                 TwitterAsyncResponse<User> blocked = null;
-                BlocksExtensions_Accessor.CreateBlock(ctx, "2", response => blocked = response);
+                var done = new AutoResetEvent(false);
+                BlocksExtensions_Accessor.CreateBlock(ctx, "2", response => { blocked = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
                 Assert.Equal("bob", blocked.State.Identifier.ScreenName);
 
                 var blocks = Blocks_Accessor.AttachShadow(ctx.Blocks.Where(b => b.Type == BlockingType.Blocking).Single());
@@ -213,7 +223,8 @@ namespace LinqToTwitter.Tests
 
                 BlocksExtensions_Accessor.DestroyBlock(ctx, "3");
                 TwitterAsyncResponse<User> unblocked = null;
-                BlocksExtensions_Accessor.DestroyBlock(ctx, "bob", response => unblocked = response);
+                BlocksExtensions_Accessor.DestroyBlock(ctx, "bob", response => { unblocked = response; done.Set(); });
+                Assert.True(done.WaitOne(10000));
                 Assert.Equal("2", unblocked.State.Identifier.UserID);
                 Assert.Empty(ctx.Blocks.Where(b => b.Type == BlockingType.IDS).Single().IDs);
             }

@@ -41,7 +41,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts path/{id} through the context's executor and reads the user the answer holds; a callback receives it too.
+        /// Posts path/{id} through the context's executor and reads the user the answer holds; with a callback in the
+        /// background, and the callback receives the user or the error.
         /// </summary>
         static User Execute(TwitterContext twitterCtx, string path, string id, Action<TwitterAsyncResponse<User>> callback)
         {
@@ -50,10 +51,7 @@ namespace LinqToTwitter
 
             var reqProc = new BlocksRequestProcessor<User> { BaseUrl = twitterCtx.BaseUrl };
             string url = FriendshipExtensions.UserUrl(twitterCtx, path, id);
-            User user = reqProc.ProcessActionResult(twitterCtx.TwitterExecutor.ExecuteTwitter(url, new Dictionary<string, string>(), reqProc), null);
-            if (callback != null)
-                callback(new TwitterAsyncResponse<User> { Status = TwitterErrorStatus.Success, State = user });
-            return user;
+            return twitterCtx.ExecuteAction(reqProc, url, new Dictionary<string, string>(), answer => reqProc.ProcessActionResult(answer, null), callback);
         }
     }
 }

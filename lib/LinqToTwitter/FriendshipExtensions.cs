@@ -94,15 +94,13 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts through the context's executor and reads the action's answer; a callback receives it too.
+        /// Posts through the context's executor and reads the action's answer; with a callback in the background,
+        /// and the callback receives the answer or the error.
         /// </summary>
-        static T Execute<T>(TwitterContext ctx, string url, Dictionary<string, string> postData, FriendshipAction action, Action<TwitterAsyncResponse<T>> callback)
+        static T Execute<T>(TwitterContext ctx, string url, Dictionary<string, string> postData, FriendshipAction action, Action<TwitterAsyncResponse<T>> callback) where T : class
         {
             var reqProc = new FriendshipRequestProcessor<T> { BaseUrl = ctx.BaseUrl };
-            T result = reqProc.ProcessActionResult(ctx.TwitterExecutor.ExecuteTwitter(url, postData, reqProc), action);
-            if (callback != null)
-                callback(new TwitterAsyncResponse<T> { Status = TwitterErrorStatus.Success, State = result });
-            return result;
+            return ctx.ExecuteAction(reqProc, url, postData, answer => reqProc.ProcessActionResult(answer, action), callback);
         }
     }
 }

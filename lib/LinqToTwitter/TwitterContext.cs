@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Threading;
 using LinqToTwitter.Common;
 
 namespace LinqToTwitter
@@ -143,24 +144,16 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Posts an action through the executor and reads the entity its answer holds. With a callback the executor
-        /// posts in the background and hands the entity to the callback; nothing is returned then. The executor's
-        /// own callback is kept.
+        /// Posts an action through the executor and reads the entity its answer holds. With a callback the post
+        /// runs in the background and the callback receives the entity or the error; nothing is returned then.
         /// </summary>
         internal T ExecuteAction<T>(IRequestProcessor<T> reqProc, string url, IDictionary<string, string> postData, Func<string, T> readAnswer, Action<TwitterAsyncResponse<T>> callback) where T : class
         {
-            Delegate previous = TwitterExecutor.AsyncCallback;
-            TwitterExecutor.AsyncCallback = callback;
-            string results;
-            try
-            {
-                results = TwitterExecutor.ExecuteTwitter(url, postData, reqProc);
-            }
-            finally
-            {
-                TwitterExecutor.AsyncCallback = previous;
-            }
-            return callback == null ? readAnswer(results) : null;
+            Func<T> post = () => readAnswer(TwitterExecutor.ExecuteTwitter(url, postData, reqProc));
+            if (callback == null)
+                return post();
+            ThreadPool.QueueUserWorkItem(_ => callback(TwitterExecute.Respond(post)));
+            return null;
         }
 
         /// <summary>
@@ -198,14 +191,24 @@ namespace LinqToTwitter
             }
 
             IRequestProcessor<T> reqProc = CreateRequestProcessor<T>(typeof(T).Name);
-            Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
-            Request request = reqProc.BuildUrl(parameters);
-            // a stream's request goes to the executor's stream, whose messages reach the streaming callback
-            string results = reqProc is StreamingRequestProcessor<T> || reqProc is UserStreamRequestProcessor<T>
-                ? TwitterExecutor.QueryTwitterStream(request)
-                : TwitterExecutor.QueryTwitter(request, reqProc);
-            // an asynchronous query hands its results to the executor's callback and returns none here
-            List<T> entities = TwitterExecutor.AsyncCallback == null ? reqProc.ProcessResults(results) : new List<T>();
+            Delegate callback = TwitterExecutor.AsyncCallback;
+            string results;
+            try
+            {
+                Dictionary<string, string> parameters = reqProc.GetParameters(whereClause);
+                Request request = reqProc.BuildUrl(parameters);
+                // a stream's request goes to the executor's stream, whose messages reach the streaming callback
+                results = reqProc is StreamingRequestProcessor<T> || reqProc is UserStreamRequestProcessor<T>
+                    ? TwitterExecutor.QueryTwitterStream(request)
+                    : TwitterExecutor.QueryTwitter(request, reqProc);
+            }
+            finally
+            {
+                // the callback belongs to this query only: later queries run synchronously
+                TwitterExecutor.AsyncCallback = null;
+            }
+            // an asynchronous query hands its results to its callback and returns none here
+            List<T> entities = callback == null ? reqProc.ProcessResults(results) : new List<T>();
             IQueryable<T> queryableItems = entities.AsQueryable();
 
             Expression modifiedTree = new ExpressionTreeModifier<T>(queryableItems).CopyAndModify(expression);

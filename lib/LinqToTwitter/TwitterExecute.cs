@@ -31,6 +31,7 @@ namespace LinqToTwitter
         readonly object streamingCallbackLock = new object();
         Delegate asyncCallback;
         bool closeStream;
+        readonly HashSet<WebRequest> openStreams = new HashSet<WebRequest>();
         Action<StreamContent> streamingCallback;
 
         public TwitterExecute(ITwitterAuthorizer authorizedClient)
@@ -79,12 +80,20 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Set to stop reading the stream.
+        /// Set to stop reading the streams open now; a stream opened later reads on.
         /// </summary>
         public bool CloseStream
         {
             get { lock (closeStreamLock) return closeStream; }
-            set { lock (closeStreamLock) closeStream = value; }
+            set
+            {
+                lock (closeStreamLock)
+                {
+                    closeStream = value;
+                    if (value)
+                        openStreams.Clear();
+                }
+            }
         }
 
         /// <summary>
@@ -281,29 +290,34 @@ namespace LinqToTwitter
             if (callback == null)
                 return post();
 
-            ThreadPool.QueueUserWorkItem(_ =>
-            {
-                var response = new TwitterAsyncResponse<T>();
-                try
-                {
-                    response.State = reqProc.ProcessResults(post()).FirstOrDefault();
-                    response.Status = TwitterErrorStatus.Success;
-                }
-                catch (TwitterQueryException tqe)
-                {
-                    response.Status = TwitterErrorStatus.TwitterApiError;
-                    response.Message = tqe.Message;
-                    response.Error = tqe;
-                }
-                catch (Exception ex)
-                {
-                    response.Status = TwitterErrorStatus.RequestProcessingException;
-                    response.Message = ex.Message;
-                    response.Error = ex;
-                }
-                callback.DynamicInvoke(response);
-            });
+            ThreadPool.QueueUserWorkItem(_ => callback.DynamicInvoke(Respond(() => reqProc.ProcessResults(post()).FirstOrDefault())));
             return string.Empty;
+        }
+
+        /// <summary>
+        /// Runs a call and tells how it ended: the entity it read, the API's error, or another failure.
+        /// </summary>
+        internal static TwitterAsyncResponse<T> Respond<T>(Func<T> call)
+        {
+            var response = new TwitterAsyncResponse<T>();
+            try
+            {
+                response.State = call();
+                response.Status = TwitterErrorStatus.Success;
+            }
+            catch (TwitterQueryException tqe)
+            {
+                response.Status = TwitterErrorStatus.TwitterApiError;
+                response.Message = tqe.Message;
+                response.Error = tqe;
+            }
+            catch (Exception ex)
+            {
+                response.Status = TwitterErrorStatus.RequestProcessingException;
+                response.Message = ex.Message;
+                response.Error = ex;
+            }
+            return response;
         }
 
         /// <summary>
@@ -409,7 +423,11 @@ namespace LinqToTwitter
             WriteLog(LastUrl, "QueryTwitterStream");
 
             HttpWebRequest req = StreamingUserName != null ? GetBasicStreamRequest(request) : GetUserStreamRequest(request);
-            CloseStream = false;
+            lock (closeStreamLock)
+            {
+                closeStream = false;
+                openStreams.Add(req);
+            }
             new Thread(ExecuteTwitterStream) { IsBackground = true }.Start(req);
             return LastUrl;
         }
@@ -437,8 +455,8 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Reads the stream of the request (the state) line by line, handing each message to the callback,
-        /// until the stream ends or CloseStream is set.
+        /// Reads the stream of the request (the state), which QueryTwitterStream opened, line by line, handing
+        /// each message to the callback, until the stream ends or CloseStream is set while it is open.
         /// </summary>
         internal void ExecuteTwitterStream(object state)
         {
@@ -448,29 +466,42 @@ namespace LinqToTwitter
                 WebResponse resp = req.GetResponse();
                 ResponseHeaders = resp.Headers.AllKeys.ToDictionary(key => key, key => resp.Headers[key]);
                 var reader = new StreamReader(resp.GetResponseStream(), Encoding.UTF8);
-                while (!CloseStream)
+                while (IsOpen(req))
                 {
                     string line = reader.ReadLine();
                     if (line == null)
                         break;
-                    if (line.Length > 0)
-                        InvokeStreamCallback(new StreamContent(this, line));
+                    // checked under the callback's lock: a callback set after a close never gets this stream's message
+                    lock (streamingCallbackLock)
+                        if (line.Length > 0 && IsOpen(req))
+                            InvokeStreamCallback(new StreamContent(this, line));
                 }
             }
             catch (WebException wex)
             {
-                if (!CloseStream)
+                if (IsOpen(req))
                     WriteLog(req.RequestUri + " failed: " + CreateTwitterQueryException(wex).Message, "ExecuteTwitterStream");
             }
             catch (IOException ex)
             {
-                if (!CloseStream)
+                if (IsOpen(req))
                     WriteLog(req.RequestUri + " failed: " + ex.Message, "ExecuteTwitterStream");
             }
             finally
             {
+                lock (closeStreamLock)
+                    openStreams.Remove(req);
                 req.Abort();
             }
+        }
+
+        /// <summary>
+        /// Whether the stream of the request is open: opened and not closed since.
+        /// </summary>
+        bool IsOpen(WebRequest req)
+        {
+            lock (closeStreamLock)
+                return openStreams.Contains(req);
         }
 
         /// <summary>
