@@ -456,12 +456,15 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Reads the stream of the request (the state), which QueryTwitterStream opened, line by line, handing
-        /// each message to the callback, until the stream ends or CloseStream is set while it is open.
+        /// Reads the stream of the request (the state) line by line, handing each message to the callback,
+        /// until the stream ends or CloseStream is set while it is open.
         /// </summary>
         internal void ExecuteTwitterStream(object state)
         {
             var req = (HttpWebRequest)state;
+            lock (closeStreamLock)
+                if (!closeStream)
+                    openStreams.Add(req);
             try
             {
                 WebResponse resp = req.GetResponse();
