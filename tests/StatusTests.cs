@@ -36,9 +36,11 @@ namespace LinqToTwitter.Tests
                 { StatusType.RetweetedToUser, "statuses/retweeted_to_user.json?count=5" },
                 { StatusType.RetweetsOfMe, "statuses/retweets_of_me.json?count=5" }
             };
+            // the request-processor contract the context builds through reaches the same processor
+            var contract = IRequestProcessor_Impl<Status>.AttachShadow(new StatusRequestProcessor<Status> { BaseUrl = "https://api.example/1/" });
             foreach (var type in expected)
             {
-                var request = Processor().BuildUrl(new Dictionary<string, string> { { "Type", type.Key.ToString() }, { "Count", "5" } });
+                var request = contract.BuildUrl(new Dictionary<string, string> { { "Type", type.Key.ToString() }, { "Count", "5" } });
                 Assert.Equal("https://api.example/1/" + type.Value, request.FullUrl);
             }
 
@@ -127,7 +129,7 @@ namespace LinqToTwitter.Tests
         [Fact]
         public void StatusActionAnswerParsesIntoTheStatus()
         {
-            Status status = Processor().ProcessActionResult(
+            Status status = IRequestProcessorWithAction_Impl<Status>.AttachShadow(new StatusRequestProcessor<Status>()).ProcessActionResult(
                 Json("{'id':300,'text':'posted','in_reply_to_status_id':200,'in_reply_to_screen_name':'DoraDay'," + User + "}"),
                 StatusAction.SingleStatus);
 
