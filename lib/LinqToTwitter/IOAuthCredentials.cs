@@ -9,10 +9,10 @@ namespace LinqToTwitter
 
         string ConsumerSecret { get; set; }
 
-        /// <summary>The user's access token (a web sign-in keeps its request token here until the callback).</summary>
+        /// <summary>The user's access token (none while a web sign-in waits for its callback).</summary>
         string OAuthToken { get; set; }
 
-        /// <summary>The secret of the user's access token (or of the request token, as above).</summary>
+        /// <summary>The secret of the user's access token (or, while a web sign-in waits for its callback, of its request token).</summary>
         string AccessToken { get; set; }
 
         /// <summary>Takes the values from a string that ToString made.</summary>

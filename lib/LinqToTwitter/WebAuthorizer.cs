@@ -33,15 +33,15 @@ namespace LinqToTwitter
         }
 
         /// <summary>
-        /// Gets a request token for the callback, keeps it and its secret in the credentials for the callback
-        /// request, and redirects to its authorization link; forceLogin makes the user sign in again even when
-        /// signed in.
+        /// Gets a request token for the callback, keeps its secret in the credentials for the callback request
+        /// (which brings the token itself; no access token is held meanwhile), and redirects to its authorization
+        /// link; forceLogin makes the user sign in again even when signed in.
         /// </summary>
         public void BeginAuthorization(Uri callback, bool forceLogin)
         {
             UseConsumer();
             string link = OAuthTwitter.AuthorizationLinkGet(OAuthRequestTokenUrl, OAuthAuthorizeUrl, callback.AbsoluteUri, forceLogin, AuthAccessType);
-            Credentials.OAuthToken = OAuthTwitter.OAuthToken;
+            Credentials.OAuthToken = null;
             Credentials.AccessToken = OAuthTwitter.OAuthTokenSecret;
             PerformRedirect(link);
         }
