@@ -49,13 +49,9 @@ namespace LinqToTwitter
                 return blocking;
             }
 
-            string url = BaseUrl + "blocks/exists.xml";
             if (parameters.ContainsKey("ID"))
-            {
                 ID = parameters["ID"];
-                url = BaseUrl + "blocks/exists/" + Uri.EscapeDataString(ID) + ".xml";
-            }
-            var req = new Request(url);
+            var req = new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "blocks/exists.xml"));
             if (parameters.ContainsKey("UserID"))
             {
                 UserID = ulong.Parse(parameters["UserID"]);

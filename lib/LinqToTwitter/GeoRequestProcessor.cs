@@ -37,7 +37,7 @@ namespace LinqToTwitter
             {
                 if (!expressionParameters.ContainsKey("ID"))
                     throw new ArgumentException("ID is required.", "ID");
-                return new Request(BaseUrl + "geo/id/" + expressionParameters["ID"] + ".json");
+                return new Request(BuildUrlHelper.TransformIDUrl(expressionParameters, BaseUrl + "geo/id.json"));
             }
 
             var request = new Request(BaseUrl + (Type == GeoType.Reverse ? "geo/reverse_geocode.json" : "geo/search.json"));

@@ -60,11 +60,8 @@ namespace LinqToTwitter
         public Request BuildSocialGraphUrlParameters(Dictionary<string, string> parameters, string url)
         {
             if (parameters.ContainsKey("ID"))
-            {
                 ID = parameters["ID"];
-                url += "/" + System.Uri.EscapeDataString(ID);
-            }
-            var req = new Request(BaseUrl + url + ".json");
+            var req = new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + url + ".json"));
             if (parameters.ContainsKey("UserID"))
             {
                 UserID = ulong.Parse(parameters["UserID"]);

@@ -156,13 +156,9 @@ namespace LinqToTwitter
         /// </summary>
         public Request BuildShowUrl(Dictionary<string, string> parameters)
         {
-            string url = BaseUrl + "users/show.xml";
             if (parameters.ContainsKey("ID"))
-            {
                 ID = parameters["ID"];
-                url = BaseUrl + "users/show/" + Uri.EscapeDataString(ID) + ".xml";
-            }
-            var req = new Request(url);
+            var req = new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + "users/show.xml"));
             if (parameters.ContainsKey("UserID"))
             {
                 UserID = parameters["UserID"];
@@ -198,11 +194,8 @@ namespace LinqToTwitter
         public Request BuildFriendsAndFollowersUrlParameters(Dictionary<string, string> parameters, string url)
         {
             if (parameters.ContainsKey("ID"))
-            {
                 ID = parameters["ID"];
-                url += "/" + Uri.EscapeDataString(ID);
-            }
-            var req = new Request(BaseUrl + url + ".xml");
+            var req = new Request(BuildUrlHelper.TransformIDUrl(parameters, BaseUrl + url + ".xml"));
             if (parameters.ContainsKey("UserID"))
             {
                 UserID = parameters["UserID"];
