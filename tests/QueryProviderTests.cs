@@ -25,6 +25,8 @@ namespace LinqToTwitter.Tests
             var finder = new MethodCallExpressionTypeFinder_Accessor(new PrivateObject(MethodCallExpressionTypeFinder_Accessor.ShadowedType.ReferencedType));
             Xunit.Assert.Equal(typeof(Legal), finder.GetGenericType(query.Expression));
             Xunit.Assert.Equal(typeof(Legal), finder.m_genericType);
+            var texts = new List<string> { "privacy" };
+            Xunit.Assert.Equal(typeof(Legal), finder.GetGenericType(LegalQuery().Where(l => l.Text == texts.First()).Expression));
 
             IQueryable<Legal> items = new List<Legal>
             {
@@ -145,6 +147,8 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal(typeof(Status), TypeSystem_Accessor.GetElementType(typeof(Status)));
             Xunit.Assert.Null(TypeSystem_Accessor.FindIEnumerable(typeof(string)));
             Xunit.Assert.Equal(new[] { "one" }, LinqExtensions_Accessor.ToEnumerable("one"));
+            var visitor = ExpressionVisitor_Accessor.AttachShadow(new PrivateObject(MethodCallExpressionTypeFinder_Accessor.ShadowedType.ReferencedType).Target);
+            Xunit.Assert.Same(visitor.Target, LinqExtensions_Accessor.ToEnumerable(visitor).Single().Target);
         }
 
         [Fact]

@@ -21,10 +21,12 @@ namespace LinqToTwitter.Common
         protected override Expression VisitMethodCall(MethodCallExpression expression)
         {
             // the operators below this one come first, so the innermost operator sets the type
-            Expression result = base.VisitMethodCall(expression);
+            Visit(expression.Object);
+            if (expression.Arguments.Count > 0)
+                Visit(expression.Arguments[0]);
             if (m_genericType == null && expression.Method.IsGenericMethod)
                 m_genericType = expression.Method.GetGenericArguments()[0];
-            return result;
+            return expression;
         }
     }
 }
