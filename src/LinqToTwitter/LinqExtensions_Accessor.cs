@@ -2,6 +2,7 @@ namespace LinqToTwitter
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Reflection;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -50,9 +51,9 @@ namespace LinqToTwitter
             }
 
             object[] args = new object[] { argument };
-            // The closed generic is built from T as given; InvokeStatic cannot find a generic
+            // The closed generic is built from the mapped type; InvokeStatic cannot find a generic
             // method by closed parameter types, so the definition is closed here.
-            Type[] typeArguments = new Type[] { typeof(T) };
+            Type[] typeArguments = new Type[] { paramTypes[0] };
 
             object result = m_privateType.ReferencedType.GetMethod("ToEnumerable").MakeGenericMethod(typeArguments).Invoke(null, args);
 
@@ -63,6 +64,13 @@ namespace LinqToTwitter
             {
                 MethodInfo attachShadow = returnType.GetMethod("AttachShadow");
                 result = attachShadow.Invoke(null, new object[] { result });
+            }
+
+            if (typeArguments[0] != typeof(T))
+            {
+                // The items come back as the mapped type and are wrapped again in the shadow T.
+                MethodInfo attach = typeof(T).GetMethod("AttachShadow");
+                result = ((System.Collections.IEnumerable)result).Cast<object>().Select(item => (T)attach.Invoke(null, new object[] { item })).ToList();
             }
 
             return (IEnumerable<T>)result;
