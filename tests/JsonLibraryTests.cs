@@ -104,9 +104,15 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.Equal("{\"Name\":\"q\",\"X\":4}", JsonMapper_Accessor.ToJson(new Point { X = 4, Name = "q" }));
 
             JsonMapper_Accessor.RegisterImporter<string, Point>(s => new Point { Name = s, X = s.Length });
+            ImporterFunc_Accessor toPoint = JsonMapper_Accessor.custom_importers_table[typeof(string)][typeof(Point)];
             Xunit.Assert.Equal(3, JsonMapper.ToObject<Point[]>("[\"abc\"]")[0].X);
             JsonMapper_Accessor.UnregisterImporters();
             Xunit.Assert.Throws<JsonException>(() => JsonMapper.ToObject<Point[]>("[\"abc\"]"));
+            var table = new Dictionary<Type, IDictionary<Type, ImporterFunc_Accessor>>();
+            JsonMapper_Accessor.RegisterImporter(table, typeof(string), typeof(Point), toPoint);
+            JsonMapper_Accessor.custom_importers_table = table;
+            Xunit.Assert.Equal(3, JsonMapper.ToObject<Point[]>("[\"abc\"]")[0].X);
+            JsonMapper_Accessor.UnregisterImporters();
 
             JsonMapper_Accessor.AddObjectMetadata(typeof(Dictionary<string, long>));
             ObjectMetadata_Accessor meta = JsonMapper_Accessor.object_metadata[typeof(Dictionary<string, long>)];

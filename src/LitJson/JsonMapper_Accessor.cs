@@ -134,11 +134,15 @@ namespace LitJson
             parameterTypes[3] = typeof(ImporterFunc);
             // A shadow is replaced by the object it wraps so the private method receives a value
             // of its own type; null and plain objects are passed as they are.
-            args[0] = (table != null) ? ((table is BaseShadow) ? ((BaseShadow) table).Target : table) : null;
+            args[0] = (table != null) ? (object) table.ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc>) entry.Value.ToDictionary(inner => inner.Key, inner => (inner.Value != null) ? (ImporterFunc) ((BaseShadow) inner.Value).Target : null)) : null;
             args[1] = json_type;
             args[2] = value_type;
             args[3] = (importer != null) ? ((importer is BaseShadow) ? ((BaseShadow) importer).Target : importer) : null;
             m_privateType.InvokeStatic("RegisterImporter", parameterTypes, args);
+            // The importer went into the converted copy; the caller's table is given its entries back.
+            if (table != null)
+                foreach (KeyValuePair<Type, IDictionary<Type, ImporterFunc>> entry in (IDictionary<Type, IDictionary<Type, ImporterFunc>>) args[0])
+                    table[entry.Key] = entry.Value.ToDictionary(inner => inner.Key, inner => ImporterFunc_Accessor.AttachShadow(inner.Value));
         }
 
         [Shadowing("WriteValue@4")]
@@ -334,8 +338,8 @@ namespace LitJson
             }
             set
             {
-                // A shadow is unwrapped to its target before being stored; null clears the field.
-                m_privateType.SetStaticField("base_exporters_table", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                // Each accessor is unwrapped to its target before being stored; null clears the field.
+                m_privateType.SetStaticField("base_exporters_table", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (entry.Value != null) ? (ExporterFunc) ((BaseShadow) entry.Value).Target : null) : null);
             }
         }
 
@@ -356,7 +360,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("custom_exporters_table", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("custom_exporters_table", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (entry.Value != null) ? (ExporterFunc) ((BaseShadow) entry.Value).Target : null) : null);
             }
         }
 
@@ -377,7 +381,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("base_importers_table", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("base_importers_table", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc>) entry.Value.ToDictionary(inner => inner.Key, inner => (inner.Value != null) ? (ImporterFunc) ((BaseShadow) inner.Value).Target : null)) : null);
             }
         }
 
@@ -398,7 +402,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("custom_importers_table", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("custom_importers_table", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc>) entry.Value.ToDictionary(inner => inner.Key, inner => (inner.Value != null) ? (ImporterFunc) ((BaseShadow) inner.Value).Target : null)) : null);
             }
         }
 
@@ -419,7 +423,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("array_metadata", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("array_metadata", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (ArrayMetadata) ((BaseShadow) entry.Value).Target) : null);
             }
         }
 
@@ -485,7 +489,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("object_metadata", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("object_metadata", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (ObjectMetadata) ((BaseShadow) entry.Value).Target) : null);
             }
         }
 
@@ -515,7 +519,7 @@ namespace LitJson
             }
             set
             {
-                m_privateType.SetStaticField("type_properties", (value != null) ? ((value is BaseShadow) ? ((BaseShadow) value).Target : value) : null);
+                m_privateType.SetStaticField("type_properties", (value != null) ? (object) value.ToDictionary(entry => entry.Key, entry => (IList<PropertyMetadata>) entry.Value.Select(item => (PropertyMetadata) ((BaseShadow) item).Target).ToList()) : null);
             }
         }
 
