@@ -132,8 +132,8 @@ namespace LitJson
             parameterTypes[1] = typeof(Type);
             parameterTypes[2] = typeof(Type);
             parameterTypes[3] = typeof(ImporterFunc);
-            // A shadow is replaced by the object it wraps so the private method receives a value
-            // of its own type; null and plain objects are passed as they are.
+            // The table's accessors and the importer are replaced by the delegates they wrap so the
+            // private method receives values of its own types; null is passed as it is.
             args[0] = (table != null) ? (object) table.ToDictionary(entry => entry.Key, entry => (IDictionary<Type, ImporterFunc>) entry.Value.ToDictionary(inner => inner.Key, inner => (inner.Value != null) ? (ImporterFunc) ((BaseShadow) inner.Value).Target : null)) : null;
             args[1] = json_type;
             args[2] = value_type;
