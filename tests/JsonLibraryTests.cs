@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using LitJson;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Xunit;
@@ -85,6 +86,8 @@ namespace LinqToTwitter.Tests
 
             writer.Reset();
             writer.WriteObjectStart();
+            writer.ctx_stack = writer.ctx_stack;
+            Xunit.Assert.True(writer.ctx_stack.Peek().InObject);
             writer.DoValidation(Condition_Accessor.Property);
             Xunit.Assert.True(writer.context.InObject);
             Xunit.Assert.Equal("Can't add a value here", Xunit.Assert.Throws<JsonException>(() => writer.DoValidation(Condition_Accessor.Value)).Message);
@@ -119,7 +122,12 @@ namespace LinqToTwitter.Tests
             Xunit.Assert.True(meta.IsDictionary);
             Xunit.Assert.Equal(typeof(long), meta.ElementType);
             JsonMapper_Accessor.AddObjectMetadata(typeof(Point));
-            Xunit.Assert.True(JsonMapper_Accessor.object_metadata[typeof(Point)].Properties["X"].IsField);
+            ObjectMetadata_Accessor point = JsonMapper_Accessor.object_metadata[typeof(Point)];
+            Xunit.Assert.True(point.Properties["X"].IsField);
+            point.Properties = point.Properties.Where(entry => entry.Key == "X").ToDictionary(entry => entry.Key, entry => entry.Value);
+            Xunit.Assert.Equal(new[] { "X" }, point.properties.Keys);
+            point.properties = new Dictionary<string, PropertyMetadata_Accessor>();
+            Xunit.Assert.Empty(point.Properties);
         }
 
         [Fact]

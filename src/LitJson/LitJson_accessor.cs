@@ -404,7 +404,8 @@ namespace LitJson
 
             set
             {
-                m_privateObject.SetField("ctx_stack", (value != null) ? ((value is BaseShadow) ? ((BaseShadow)(object)value).Target : value) : null);
+                // Each accessor is unwrapped to its context, pushed bottom first so the stack keeps the same top.
+                m_privateObject.SetField("ctx_stack", (value != null) ? (object)new Stack<WriterContext>(value.Reverse().Select(item => (WriterContext)((BaseShadow)item).Target)) : null);
             }
         }
 

@@ -162,9 +162,9 @@ namespace LitJson
                 // The lookup uses the hidden value type, not the accessor type, because that is
                 // the setter's real signature.
                 Type[] types = new Type[] { typeof(System.Collections.Generic.IDictionary<System.String, PropertyMetadata>) };
-                // A shadow is unwrapped to its target so the hidden setter receives the real
-                // object. Any other value, including null, is passed through unchanged.
-                object[] parameters = new object[] { value is BaseShadow ? ((BaseShadow)value).Target : value };
+                // Each accessor is unwrapped to its target so the hidden setter receives the real
+                // metadata. Null is passed through unchanged.
+                object[] parameters = new object[] { value != null ? (object)value.ToDictionary(entry => entry.Key, entry => (PropertyMetadata)((BaseShadow)entry.Value).Target) : null };
                 m_privateObject.Invoke("set_Properties", types, parameters);
             }
         }
@@ -260,7 +260,7 @@ namespace LitJson
             set
             {
                 // The field is written directly, so no check in the property setter runs.
-                m_privateObject.SetField("properties", value is BaseShadow ? ((BaseShadow)value).Target : value);
+                m_privateObject.SetField("properties", value != null ? (object)value.ToDictionary(entry => entry.Key, entry => (PropertyMetadata)((BaseShadow)entry.Value).Target) : null);
             }
         }
         #endregion
